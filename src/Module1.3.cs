@@ -1,0 +1,1128 @@
+internal partial class Module1
+{
+	/// <summary>
+	/// Returns this_ only when a file was open and both the flush-style check and fclose succeed.
+	/// Otherwise it returns null. The buffer state below is reset in every case, so the object ends
+	/// up closed even on failure.
+	/// </summary>
+	internal unsafe static std.th* FileBufClose(std.th* this_)
+	{
+		std.th* result = this_;
+		if (*(int*)((byte*)this_ + 76) == 0)
+		{
+			result = null;
+		}
+		else
+		{
+			// fclose still runs when this check fails, so the handle is released either way.
+			if (!gks(this_))
+			{
+				result = null;
+			}
+			if (fclose(*(int*)((byte*)this_ + 76)) != 0)
+			{
+				result = null;
+			}
+		}
+		*(sbyte*)((byte*)this_ + 72) = 0;
+		*(sbyte*)((byte*)this_ + 65) = 0;
+		duu((std.dh*)this_);
+		*(int*)((byte*)this_ + 76) = 0;
+		*(int*)((byte*)this_ + 68) = bpa;
+		*(int*)((byte*)this_ + 60) = 0;
+		return result;
+	}
+	/// <summary>
+	/// Offset 72 is set to 1 only for _Openfl. With a null _File, the pointers stay as duu left
+	/// them.
+	/// </summary>
+	internal unsafe static void FileBufInit(std.th* this_, _iobuf* _File, std.th._Initfl _Which)
+	{
+		int num = (_Which == std.th._Initfl._Openfl) ? 1 : 0;
+		*(sbyte*)((byte*)this_ + 72) = (sbyte)num;
+		*(sbyte*)((byte*)this_ + 65) = 0;
+		duu((std.dh*)this_);
+		if (_File != null)
+		{
+			// The get and put slot pairs (16/20, 32/36, 48/52) both point at fields inside the
+			// _iobuf itself, so reading and writing share the C stream's own buffer positions.
+			sbyte** ptr = (sbyte**)((byte*)_File + 8);
+			*(int*)((byte*)this_ + 16) = (int)ptr;
+			*(int*)((byte*)this_ + 20) = (int)ptr;
+			*(int*)((byte*)this_ + 32) = (int)_File;
+			*(int*)((byte*)this_ + 36) = (int)_File;
+			_iobuf* ptr2 = (_iobuf*)((byte*)_File + 4);
+			*(int*)((byte*)this_ + 48) = (int)ptr2;
+			*(int*)((byte*)this_ + 52) = (int)ptr2;
+		}
+		*(int*)((byte*)this_ + 76) = (int)_File;
+		*(int*)((byte*)this_ + 68) = bpa;
+		*(int*)((byte*)this_ + 60) = 0;
+	}
+	/// <summary>
+	/// The 64-bit position sits at offset 8 and the state at 16. Offset 0 starts at 0.
+	/// </summary>
+	internal unsafe static std.dp* FilePosConstruct(std.dp* this_, int _State, long _Fileposition)
+	{
+		*(int*)this_ = 0;
+		*(long*)((byte*)this_ + 8) = _Fileposition;
+		*(int*)((byte*)this_ + 16) = _State;
+		return this_;
+	}
+	internal unsafe static int FilePosGetState(std.dp* this_)
+	{
+		return *(int*)((byte*)this_ + 16);
+	}
+	internal unsafe static long FilePosGetPosition(std.dp* this_)
+	{
+		return *(long*)((byte*)this_ + 8);
+	}
+	/// <summary>
+	/// Returns 3, the codecvt "noconv" result. Both mid pointers are left at the start, so nothing
+	/// counts as consumed.
+	/// </summary>
+	internal unsafe static int CodecvtIn(std.ti* this_, int* _State, sbyte* _First1, sbyte* _Last1, sbyte** _Mid1, sbyte* _First2, sbyte* _Last2, sbyte** _Mid2)
+	{
+		*(int*)_Mid1 = (int)(_First1);
+		*(int*)_Mid2 = (int)(_First2);
+		return 3;
+	}
+	internal unsafe static int CodecvtOut(std.ti* this_, int* _State, sbyte* _First1, sbyte* _Last1, sbyte** _Mid1, sbyte* _First2, sbyte* _Last2, sbyte** _Mid2)
+	{
+		*(int*)_Mid1 = (int)(_First1);
+		*(int*)_Mid2 = (int)(_First2);
+		return 3;
+	}
+	internal unsafe static int CodecvtUnshift(std.ti* this_, int* _State, sbyte* _First2, sbyte* _Last2, sbyte** _Mid2)
+	{
+		*(int*)_Mid2 = (int)(_First2);
+		return 3;
+	}
+	/// <summary>
+	/// The result is the smaller of _Count and the byte span. With 10 bytes and _Count 4, it
+	/// returns 4.
+	/// </summary>
+	internal unsafe static int CodecvtLength(std.ti* this_, int* _State, sbyte* _First1, sbyte* _Last1, uint _Count)
+	{
+		uint num = (uint)((byte*)_Last1 - (byte*)_First1);
+		uint result;
+		if (_Count < num)
+		{
+			result = _Count;
+		}
+		else
+		{
+			result = num;
+		}
+		return (int)result;
+	}
+	internal unsafe static sbyte* BufferData(std.gb* this_)
+	{
+		return glg((std.gd*)this_);
+	}
+	/// <summary>
+	/// Uses the same slot layout as FileBufInit, with get pointers at 16, 32 and 48 and put
+	/// pointers at 20, 36 and 52.
+	/// </summary>
+	internal unsafe static void SetBufferPointers(std.dh* this_, sbyte** _Gf, sbyte** _Gn, int* _Gc, sbyte** _Pf, sbyte** _Pn, int* _Pc)
+	{
+		*(int*)((byte*)this_ + 16) = (int)_Gf;
+		*(int*)((byte*)this_ + 20) = (int)_Pf;
+		*(int*)((byte*)this_ + 32) = (int)_Gn;
+		*(int*)((byte*)this_ + 36) = (int)_Pn;
+		*(int*)((byte*)this_ + 48) = (int)_Gc;
+		*(int*)((byte*)this_ + 52) = (int)_Pc;
+	}
+	/// <summary>
+	/// Creates the facet only when the slot exists and is still empty. If construction throws, the
+	/// raw 8-byte block is freed before the exception goes on. Returns 2 in every case.
+	/// </summary>
+	internal unsafe static uint GetCodecvtFacet(std.locale.facet** _Ppf)
+	{
+		if (_Ppf != null && *(int*)_Ppf == 0)
+		{
+			std.ti* ptr = (std.ti*)@new(8u);
+			bool constructed = false;
+			std.ti* ptr2;
+			try
+			{
+				std.ti* obj = ptr;
+				ptr2 = ((obj != null) ? gls(obj, 0u) : null);
+				constructed = true;
+			}
+			finally
+			{
+				if (!constructed)
+				{
+					delete((void*)ptr);
+				}
+			}
+			*(int*)_Ppf = (int)ptr2;
+		}
+		return 2u;
+	}
+	internal unsafe static void CodecvtInit(std.ti* this_, std._Locinfo* c)
+	{
+	}
+	internal unsafe static void ResetFlagA1()
+	{
+		amv = 0;
+	}
+	internal unsafe static void ResetFlagB1()
+	{
+		agz = 0;
+	}
+	internal unsafe static void ResetFlagC()
+	{
+		bor = 0;
+	}
+	/// <summary>
+	/// Tests only the bits in mask 6, so a state holding just bit value 1 does not count as failed.
+	/// </summary>
+	internal unsafe static bool StreamFailed(std.ios_base* this_)
+	{
+		return (*(int*)((byte*)this_ + 8) & 6) != 0;
+	}
+	internal static void InitBlankA()
+	{
+		bpx = 32;
+	}
+	internal static void InitBlankB()
+	{
+		bps = 32;
+	}
+	internal unsafe static void FloorInit(elevasim.Floor* this_)
+	{
+		*(sbyte*)((byte*)this_ + 8) = 0;
+		*(double*)this_ = 3.0;
+	}
+	internal unsafe static int FloorRandom(elevasim.Floor* this_, int max)
+	{
+		// The constant is 1/32768, so a rand() result in 0..32767 maps to 0..max. With max 9, a
+		// rand() of 32767 gives 32767 * 10 / 32768 = 9.9997, which truncates to 9.
+		return (int)(rand() * (max + 1.0) * 3.0517578125E-05);
+	}
+	/// <summary>
+	/// A null begin pointer, or an index at or past (end - begin) / 4, goes to the
+	/// invalid-parameter handler.
+	/// </summary>
+	internal unsafe static int* IntVectorAt(std.mp* _Right, uint _Pos)
+	{
+		uint num = (uint)(*(int*)((byte*)_Right + 4));
+		if (num == 0u || _Pos >= (uint)(*(int*)((byte*)_Right + 8) - (int)num >> 2))
+		{
+			_invalid_parameter_noinfo();
+		}
+		return (int*)((int)(_Pos * 4u) + *(int*)((byte*)_Right + 4));
+	}
+	/// <summary>
+	/// Three null pointers make an empty vector: no storage, size 0.
+	/// </summary>
+	internal unsafe static std.ni* ConstructEmptyNi(std.ni* this_)
+	{
+		*(int*)this_ = 0;
+		*(int*)((byte*)this_ + 4) = 0;
+		*(int*)((byte*)this_ + 8) = 0;
+		return this_;
+	}
+	internal unsafe static int* NodeValueQj(std.qj._Node* _Pnode)
+	{
+		return (int*)((byte*)_Pnode + 12);
+	}
+	/// <summary>
+	/// The result iterator holds the container at offset 0 and the found node at offset 4. The
+	/// owner is checked for null only after the lookup.
+	/// </summary>
+	internal unsafe static std.lh.iterator* FindInMapLh(std.lh* this_, std.lh.iterator* _Result, int* _Keyval)
+	{
+		std.qj._Node* pnode = gxr(this_, _Keyval);
+		*(int*)_Result = 0;
+		*(int*)((byte*)_Result + 4) = (int)pnode;
+		if (this_ == null)
+		{
+			_invalid_parameter_noinfo();
+		}
+		*(int*)_Result = (int)this_;
+		return _Result;
+	}
+	internal unsafe static int* NodeValueQn(std.qn._Node* _Pnode)
+	{
+		return (int*)((byte*)_Pnode + 12);
+	}
+	internal unsafe static std.li.iterator* FindInMapLi(std.li* this_, std.li.iterator* _Result, int* _Keyval)
+	{
+		std.qn._Node* pnode = gxu(this_, _Keyval);
+		*(int*)_Result = 0;
+		*(int*)((byte*)_Result + 4) = (int)pnode;
+		if (this_ == null)
+		{
+			_invalid_parameter_noinfo();
+		}
+		*(int*)_Result = (int)this_;
+		return _Result;
+	}
+	internal unsafe static std.nj* ConstructEmptyNj(std.nj* this_)
+	{
+		*(int*)this_ = 0;
+		*(int*)((byte*)this_ + 4) = 0;
+		*(int*)((byte*)this_ + 8) = 0;
+		return this_;
+	}
+	internal unsafe static std.rw* PairFlowConstruct(std.rw* this_, int* _Val1, elevasim.ResidentFlow* _Val2)
+	{
+		*(int*)this_ = *_Val1;
+		ejc((elevasim.ResidentFlow*)((byte*)this_ + 4), _Val2);
+		return this_;
+	}
+	/// <summary>
+	/// A null buffer is marked as already fetched, which makes the iterator an end iterator from
+	/// the start.
+	/// </summary>
+	internal unsafe static std.tt* StreamIteratorConstruct(std.tt* this_, std.dh* _Sb)
+	{
+		*(int*)this_ = 0;
+		*(int*)((byte*)this_ + 4) = (int)_Sb;
+		int num = (_Sb == null) ? 1 : 0;
+		*(sbyte*)((byte*)this_ + 8) = (sbyte)num;
+		return this_;
+	}
+	internal unsafe static std.tw* ConstructEmptyTw(std.tw* this_)
+	{
+		*(int*)this_ = 0;
+		return this_;
+	}
+	internal unsafe static std.cv* AppendChar(std.cv* this_, sbyte _Ch)
+	{
+		return dsk(this_, 1u, _Ch);
+	}
+	internal unsafe static int* PairKeyRw(std.rw* _Val)
+	{
+		return (int*)_Val;
+	}
+	internal unsafe static int* PairKeyRy(std.ry* _Val)
+	{
+		return (int*)_Val;
+	}
+	internal unsafe static std.lh.iterator* MapLhIteratorConstruct(std.lh.iterator* this_)
+	{
+		*(int*)this_ = 0;
+		*(int*)((byte*)this_ + 4) = 0;
+		return this_;
+	}
+	internal unsafe static std.lh.iterator* MapLhIteratorIncrement(std.lh.iterator* this_)
+	{
+		gym((std.lh.const_iterator*)this_);
+		return this_;
+	}
+	internal unsafe static std.li.iterator* MapLiIteratorConstruct(std.li.iterator* this_)
+	{
+		*(int*)this_ = 0;
+		*(int*)((byte*)this_ + 4) = 0;
+		return this_;
+	}
+	internal unsafe static std.li.iterator* MapLiIteratorIncrement(std.li.iterator* this_)
+	{
+		gyn((std.li.const_iterator*)this_);
+		return this_;
+	}
+	internal unsafe static uint MapLhMaxSize(std.lh* _Cont)
+	{
+		// This is 4294967295 / 36, rounded down.
+		return 119304647u;
+	}
+	internal unsafe static uint MapLiMaxSize(std.li* _Cont)
+	{
+		// This is 4294967295 / 40, rounded down.
+		return 107374182u;
+	}
+	internal unsafe static std.lh.const_iterator* MapLhConstIteratorConstruct(std.lh.const_iterator* this_)
+	{
+		*(int*)this_ = 0;
+		*(int*)((byte*)this_ + 4) = 0;
+		return this_;
+	}
+	internal unsafe static std.lh.const_iterator* MapLhConstIteratorIncrement(std.lh.const_iterator* this_)
+	{
+		gym(this_);
+		return this_;
+	}
+	internal unsafe static std.li.const_iterator* MapLiConstIteratorConstruct(std.li.const_iterator* this_)
+	{
+		*(int*)this_ = 0;
+		*(int*)((byte*)this_ + 4) = 0;
+		return this_;
+	}
+	internal unsafe static std.li.const_iterator* MapLiConstIteratorIncrement(std.li.const_iterator* this_)
+	{
+		gyn(this_);
+		return this_;
+	}
+	internal unsafe static sbyte StreamIteratorDereference(std.tt* this_)
+	{
+		if (*(byte*)((byte*)this_ + 8) == 0)
+		{
+			StreamIteratorPeek(this_);
+		}
+		return *(sbyte*)((byte*)this_ + 9);
+	}
+	/// <summary>
+	/// Advancing past the last character (-1 from eod), or advancing with no buffer, turns this
+	/// into an end iterator. Otherwise the next dereference fetches afresh.
+	/// </summary>
+	internal unsafe static std.tt* StreamIteratorIncrement(std.tt* this_)
+	{
+		uint num = (uint)(*(int*)((byte*)this_ + 4));
+		if (num != 0u && -1 != eod(num))
+		{
+			*(sbyte*)((byte*)this_ + 8) = 0;
+		}
+		else
+		{
+			*(int*)((byte*)this_ + 4) = 0;
+			*(sbyte*)((byte*)this_ + 8) = 1;
+		}
+		return this_;
+	}
+	internal unsafe static uint MaxSizeNz(std.nz* _Cont)
+	{
+		return 119304647u;
+	}
+	internal unsafe static uint MaxSizeOf(std.of* _Cont)
+	{
+		return 107374182u;
+	}
+	internal unsafe static void StreamIteratorAdvance(std.tt* this_)
+	{
+		uint num = (uint)(*(int*)((byte*)this_ + 4));
+		if (num != 0u && -1 != eod(num))
+		{
+			*(sbyte*)((byte*)this_ + 8) = 0;
+		}
+		else
+		{
+			*(int*)((byte*)this_ + 4) = 0;
+			*(sbyte*)((byte*)this_ + 8) = 1;
+		}
+	}
+	/// <summary>
+	/// If no buffer is attached, or reading returns -1, the buffer is dropped and the iterator
+	/// becomes an end iterator. The cached character at offset 9 is then left unchanged. Offset 8
+	/// is set in both cases, so the next dereference does not read again.
+	/// </summary>
+	internal unsafe static sbyte StreamIteratorPeek(std.tt* this_)
+	{
+		uint num = (uint)(*(int*)((byte*)this_ + 4));
+		bool gotChar = false;
+		if (num != 0u)
+		{
+			int num2 = ejz(num);
+			if (-1 != num2)
+			{
+				*(sbyte*)((byte*)this_ + 9) = (sbyte)num2;
+				gotChar = true;
+			}
+		}
+		if (!gotChar)
+		{
+			*(int*)((byte*)this_ + 4) = 0;
+		}
+		*(sbyte*)((byte*)this_ + 8) = 1;
+		return *(sbyte*)((byte*)this_ + 9);
+	}
+	internal unsafe static bool StreamIteratorEquals(std.tt* _Left, std.tt* _Right)
+	{
+		return StreamIteratorEqual(_Left, _Right);
+	}
+	internal unsafe static bool StreamIteratorNotEquals(std.tt* _Left, std.tt* _Right)
+	{
+		return !StreamIteratorEqual(_Left, _Right);
+	}
+	internal unsafe static sbyte ToCharIdentity(sbyte _Char, _Cvtvec* _Vec)
+	{
+		return _Char;
+	}
+	internal unsafe static uint GetFacetTv(std.locale.facet** _Ppf)
+	{
+		if (_Ppf != null && *(int*)_Ppf == 0)
+		{
+			std.tv* ptr = (std.tv*)@new(16u);
+			bool constructed = false;
+			std.tv* ptr2;
+			try
+			{
+				std.tv* obj = ptr;
+				ptr2 = ((obj != null) ? gzf(obj, 0u) : null);
+				constructed = true;
+			}
+			finally
+			{
+				if (!constructed)
+				{
+					delete((void*)ptr);
+				}
+			}
+			*(int*)_Ppf = (int)ptr2;
+		}
+		return 4u;
+	}
+	/// <summary>
+	/// Each side is peeked first so its end state is current. Two iterators compare equal when both
+	/// are at end or both are not, whatever characters they hold.
+	/// </summary>
+	internal unsafe static bool StreamIteratorEqual(std.tt* this_, std.tt* _Right)
+	{
+		if (*(byte*)((byte*)this_ + 8) == 0)
+		{
+			StreamIteratorPeek(this_);
+		}
+		if (*(byte*)((byte*)_Right + 8) == 0)
+		{
+			StreamIteratorPeek(_Right);
+		}
+		uint num = (uint)(*(int*)((byte*)this_ + 4));
+		bool result;
+		if (num == 0u && *(int*)((byte*)_Right + 4) == 0 || (num != 0u && *(int*)((byte*)_Right + 4) != 0))
+		{
+			result = true;
+		}
+		else
+		{
+			result = false;
+		}
+		return result;
+	}
+	internal unsafe static void ResetFlagA2()
+	{
+		amv = 0;
+	}
+	internal unsafe static void ResetFlagB2()
+	{
+		agz = 0;
+	}
+	internal unsafe static void ResetFlagD1()
+	{
+		bpz = 0;
+	}
+	internal unsafe static void ResetFlagE1()
+	{
+		bfy = 0;
+	}
+	internal static void InitBlankC()
+	{
+		bqw = 32;
+	}
+	internal static void InitBlankD()
+	{
+		bqr = 32;
+	}
+	internal unsafe static elevasim.LiftSpecs* LiftSpecsConstruct(elevasim.LiftSpecs* this_)
+	{
+		*(double*)this_ = 1.0;
+		return this_;
+	}
+	/// <summary>
+	/// Keeps one running tick balance in a function-local static, bqy, so all lifts share it rather
+	/// than each keeping its own. Bit 1 of bqv guards the one-time zeroing, and the bit is cleared
+	/// again if that step does not finish, so the next call retries. Returns 1 only while the
+	/// balance is positive. For example, a balance of 2 with addticks -3 gives -1, which is clamped
+	/// to 0 and returns 0.
+	/// </summary>
+	internal unsafe static int LiftAddTicks(elevasim.Lift* this_, int addticks)
+	{
+		if ((bqv & 1u) == 0u)
+		{
+			bqv |= 1u;
+			bool initialized = false;
+			try
+			{
+				bqy = 0;
+				initialized = true;
+			}
+			finally
+			{
+				if (!initialized)
+				{
+					bqv &= 4294967294u;
+				}
+			}
+		}
+		bqy += addticks;
+		if (bqy < 0)
+		{
+			bqy = 0;
+			return 0;
+		}
+		if (bqy <= 0)
+		{
+			return 0;
+		}
+		return 1;
+	}
+	/// <summary>
+	/// The Travel member at offset 4 is torn down every time. Bit 1 of c also frees the memory. The
+	/// returned pointer equals the argument in both cases.
+	/// </summary>
+	internal unsafe static void* HumanDelete(elevasim.Human* this_, uint c)
+	{
+		ejj((elevasim.Travel*)((byte*)this_ + 4));
+		if ((c & 1u) != 0u)
+		{
+			delete((void*)this_);
+		}
+		return (void*)this_;
+	}
+	internal unsafe static void HumanDestruct(elevasim.Human* this_)
+	{
+		ejj((elevasim.Travel*)((byte*)this_ + 4));
+	}
+	/// <summary>
+	/// Offset 116 is the current floor index, and it must be below the floor count, or the
+	/// invalid-parameter handler runs. Floors are 128-byte records, hence the shift by 7.
+	/// </summary>
+	internal unsafe static void LiftServeFloor(elevasim.Lift* this_)
+	{
+		uint num = (uint)(*(int*)((byte*)this_ + 116));
+		std.mv* ptr = (std.mv*)(*(int*)((byte*)this_ + 72) + 72);
+		uint num2 = (uint)(*(int*)((byte*)ptr + 4));
+		if (num2 == 0u || num >= (uint)(*(int*)((byte*)ptr + 8) - (int)num2 >> 7))
+		{
+			_invalid_parameter_noinfo();
+		}
+		elevasim.Floor* ptr3 = (elevasim.Floor*)((int)(num * 128u) + *(int*)((byte*)ptr + 4));
+		// Direction value 1, or a target at offset 120 at or below the current floor, serves the
+		// queue at floor offset 68. Direction 0, or a target at or above, serves the queue at 48.
+		// When the target equals the current floor, both queues are served in this order.
+		if (*(int*)((byte*)this_ + 64) == 1 || *(int*)((byte*)this_ + 120) <= *(int*)((byte*)this_ + 116))
+		{
+			hjm(this_, (std.mq*)((byte*)ptr3 + 68));
+		}
+		if (*(int*)((byte*)this_ + 64) == 0 || *(int*)((byte*)this_ + 120) >= *(int*)((byte*)this_ + 116))
+		{
+			hjm(this_, (std.mq*)((byte*)ptr3 + 48));
+		}
+	}
+	/// <summary>
+	/// The result is cached in the static bra after the first call and shared by every lift. If the
+	/// value at offset 136 is 2.0 on that first call, every later call returns 1.0 whatever lift is
+	/// passed. It is recomputed only while the cached value is 0.0.
+	/// </summary>
+	internal unsafe static double LiftHalfSpeed(elevasim.Lift* this_)
+	{
+		if ((bqz & 1u) == 0u)
+		{
+			bqz |= 1u;
+		}
+		else if (bra != 0.0)
+		{
+			return bra;
+		}
+		bra = *(double*)((byte*)this_ + 136) * 0.5;
+		return bra;
+	}
+	/// <summary>
+	/// With direction 1 and the target at or below the current floor, hjp handles it. Any target
+	/// above uses hjq. Any other case sets state 3 without moving.
+	/// </summary>
+	internal unsafe static void LiftHeadTo(elevasim.Lift* this_, int t_floor)
+	{
+		int num = *(int*)((byte*)this_ + 116);
+		if (*(int*)((byte*)this_ + 64) == 1 && t_floor <= num)
+		{
+			hjp(this_, t_floor);
+			return;
+		}
+		if (t_floor > num)
+		{
+			hjq(this_, t_floor);
+			return;
+		}
+		*(int*)((byte*)this_ + 68) = 3;
+	}
+	/// <summary>
+	/// Clears the state first so a move starts fresh. Equal floors end in state 3.
+	/// </summary>
+	internal unsafe static void LiftMoveTo(elevasim.Lift* this_, int t_floor)
+	{
+		*(int*)((byte*)this_ + 68) = 0;
+		int num = *(int*)((byte*)this_ + 116);
+		if (num > t_floor)
+		{
+			hjp(this_, t_floor);
+			return;
+		}
+		if (num < t_floor)
+		{
+			hjq(this_, t_floor);
+			return;
+		}
+		*(int*)((byte*)this_ + 68) = 3;
+	}
+	/// <summary>
+	/// The state is read after hjt and hju, so it reflects this tick's step. State 3 adds 0.5 to
+	/// the counter at offset 8, and any other state adds 0.5 to the counter at offset 0.
+	/// </summary>
+	internal unsafe static void LiftTick(elevasim.Lift* this_)
+	{
+		hjt(this_);
+		hju(this_);
+		if (*(int*)((byte*)this_ + 68) == 3)
+		{
+			*(double*)((byte*)this_ + 8) = *(double*)((byte*)this_ + 8) + 0.5;
+		}
+		else
+		{
+			*(double*)this_ = *(double*)this_ + 0.5;
+		}
+	}
+	internal unsafe static bool MapLdEmpty(std.ld* this_)
+	{
+		return *(int*)((byte*)this_ + 8) == 0;
+	}
+	internal unsafe static std.ld.iterator* FindInMapLd(std.ld* this_, std.ld.iterator* _Result, int* _Keyval)
+	{
+		std.nu._Node* pnode = hkf(this_, _Keyval);
+		*(int*)_Result = 0;
+		*(int*)((byte*)_Result + 4) = (int)pnode;
+		if (this_ == null)
+		{
+			_invalid_parameter_noinfo();
+		}
+		*(int*)_Result = (int)this_;
+		return _Result;
+	}
+	internal unsafe static std.um* ConstructEmptyUm(std.um* this_)
+	{
+		*(int*)this_ = 0;
+		*(int*)((byte*)this_ + 4) = 0;
+		*(int*)((byte*)this_ + 8) = 0;
+		*(int*)((byte*)this_ + 8 + 4) = 0;
+		return this_;
+	}
+	internal unsafe static std.lt.iterator* MapLtIteratorConstruct(std.lt.iterator* this_)
+	{
+		*(int*)this_ = 0;
+		*(int*)((byte*)this_ + 4) = 0;
+		return this_;
+	}
+	/// <summary>
+	/// All three links of the new head node point back to itself, and the flag at offset 21 marks
+	/// it as the head, so an empty tree with size 0 needs no other special case.
+	/// </summary>
+	internal unsafe static std.lt* MapLtConstruct(std.lt* this_, std.ly* _Parg, std.sf* _Al)
+	{
+		std.qr._Node* ptr = fln(this_);
+		*(int*)((byte*)this_ + 4) = (int)ptr;
+		*(sbyte*)((byte*)ptr + 21) = 1;
+		*(int*)((byte*)ptr + 4) = (int)ptr;
+		*(int*)ptr = (int)ptr;
+		*(int*)((byte*)ptr + 8) = (int)ptr;
+		*(int*)((byte*)this_ + 8) = 0;
+		return this_;
+	}
+	internal unsafe static std.lt.iterator* MapLtLowerBound(std.lt* this_, std.lt.iterator* _Result, int* _Keyval)
+	{
+		std.qr._Node* pnode = hkm(this_, _Keyval);
+		*(int*)_Result = 0;
+		*(int*)((byte*)_Result + 4) = (int)pnode;
+		if (this_ == null)
+		{
+			_invalid_parameter_noinfo();
+		}
+		*(int*)_Result = (int)this_;
+		return _Result;
+	}
+	internal unsafe static std.lt.iterator* MapLtUpperBound(std.lt* this_, std.lt.iterator* _Result, int* _Keyval)
+	{
+		std.qr._Node* pnode = hkn(this_, _Keyval);
+		*(int*)_Result = 0;
+		*(int*)((byte*)_Result + 4) = (int)pnode;
+		if (this_ == null)
+		{
+			_invalid_parameter_noinfo();
+		}
+		*(int*)_Result = (int)this_;
+		return _Result;
+	}
+	internal unsafe static std.sf* AllocatorConstructSf(std.sf* this_)
+	{
+		return this_;
+	}
+	internal unsafe static std.lt.const_iterator* MapLtConstIteratorConstruct(std.lt.const_iterator* this_)
+	{
+		*(int*)this_ = 0;
+		*(int*)((byte*)this_ + 4) = 0;
+		return this_;
+	}
+	internal unsafe static int* NodeValueQr(std.qr._Node* _Pnode)
+	{
+		return (int*)((byte*)_Pnode + 12);
+	}
+	internal unsafe static int* PairKeySw(std.sw* _Val)
+	{
+		return (int*)_Val;
+	}
+	internal unsafe static std.lt.iterator* MapLtIteratorIncrement(std.lt.iterator* this_)
+	{
+		hkv((std.lt.const_iterator*)this_);
+		return this_;
+	}
+	internal unsafe static uint MapLtMaxSize(std.lt* _Cont)
+	{
+		// This is 4294967295 / 8, rounded down.
+		return 536870911u;
+	}
+	internal unsafe static std.lt.const_iterator* MapLtConstIteratorIncrement(std.lt.const_iterator* this_)
+	{
+		hkv(this_);
+		return this_;
+	}
+	internal unsafe static uint AllocatorMaxSizeSf(std.sf* _Al)
+	{
+		return 536870911u;
+	}
+	internal unsafe static std.up* PairHumanConstruct(std.up* this_, int _Val1, elevasim.Human* _Val2)
+	{
+		*(int*)this_ = _Val1;
+		*(int*)((byte*)this_ + 4) = (int)_Val2;
+		return this_;
+	}
+	internal unsafe static std.sw* PairHumanCopy(std.sw* this_, std.up* _Right)
+	{
+		*(int*)this_ = *(int*)_Right;
+		*(int*)((byte*)this_ + 4) = *(int*)((byte*)_Right + 4);
+		return this_;
+	}
+	internal unsafe static void DistanceLd(std.ld.iterator _First, std.ld.iterator _Last, uint* _Off)
+	{
+		std.bidirectional_iterator_tag bidirectional_iterator_tag = default(std.bidirectional_iterator_tag);
+		hlp(_First, _Last, _Off, bidirectional_iterator_tag);
+	}
+	internal unsafe static void DistanceLt(std.lt.iterator _First, std.lt.iterator _Last, uint* _Off)
+	{
+		std.bidirectional_iterator_tag bidirectional_iterator_tag = default(std.bidirectional_iterator_tag);
+		hlr(_First, _Last, _Off, bidirectional_iterator_tag);
+	}
+	internal unsafe static std.up* PairHumanConstructRef(std.up* this_, int* _Val1, elevasim.Human** _Val2)
+	{
+		*(int*)this_ = *_Val1;
+		*(int*)((byte*)this_ + 4) = *(int*)_Val2;
+		return this_;
+	}
+	internal unsafe static void ResetFlagA3()
+	{
+		amv = 0;
+	}
+	internal unsafe static void ResetFlagB3()
+	{
+		agz = 0;
+	}
+	internal unsafe static void ResetFlagD2()
+	{
+		bpz = 0;
+	}
+	internal unsafe static std.bidirectional_iterator_tag* IteratorCategoryLd(std.bidirectional_iterator_tag* this_, std.ld.iterator* _Iter)
+	{
+		return this_;
+	}
+	internal unsafe static std.bidirectional_iterator_tag* IteratorCategoryLt(std.bidirectional_iterator_tag* this_, std.lt.iterator* _Iter)
+	{
+		return this_;
+	}
+	internal unsafe static void ResetFlagE2()
+	{
+		bfy = 0;
+	}
+	internal static void InitBlankE()
+	{
+		brf = 32;
+	}
+	internal static void InitBlankF()
+	{
+		brb = 32;
+	}
+	/// <summary>
+	/// Each call is one tick, worth 0.5, matching the step used in LiftTick.
+	/// </summary>
+	internal unsafe static void HumanAddRideTime(elevasim.Human* this_)
+	{
+		*(double*)((byte*)this_ + 64) = *(double*)((byte*)this_ + 64) + 0.5;
+	}
+	internal unsafe static void HumanAddWaitTime(elevasim.Human* this_)
+	{
+		*(double*)((byte*)this_ + 56) = *(double*)((byte*)this_ + 56) + 0.5;
+	}
+	/// <summary>
+	/// A zero at offset 0 means not arrived. Otherwise the person has arrived once the index at 36
+	/// reaches the count of 4-byte entries in the vector at offset 4. An empty or unallocated route
+	/// counts as 0 entries, so it reports arrived straight away.
+	/// </summary>
+	internal unsafe static bool HumanArrived(elevasim.Human* this_)
+	{
+		bool result;
+		if (*(int*)this_ == 0)
+		{
+			result = false;
+		}
+		else
+		{
+			uint num = (uint)(*(int*)((byte*)this_ + 4 + 4));
+			int num2;
+			if (num == 0u)
+			{
+				num2 = 0;
+			}
+			else
+			{
+				num2 = (*(int*)((byte*)this_ + 4 + 8) - (int)num >> 2);
+			}
+			result = (*(int*)((byte*)this_ + 36) >= num2);
+		}
+		return result;
+	}
+	internal unsafe static elevasim.HumanPile* HumanPileConstruct(elevasim.HumanPile* this_)
+	{
+		*(int*)((byte*)this_ + 4) = 0;
+		*(int*)((byte*)this_ + 8) = 0;
+		*(int*)((byte*)this_ + 12) = 0;
+		return this_;
+	}
+	internal unsafe static std.mr* HumanVectorConstruct(std.mr* this_)
+	{
+		*(int*)((byte*)this_ + 4) = 0;
+		*(int*)((byte*)this_ + 8) = 0;
+		*(int*)((byte*)this_ + 12) = 0;
+		return this_;
+	}
+	internal unsafe static elevasim.Human** HumanVectorAt(std.mr* _Right, uint _Pos)
+	{
+		uint num = (uint)(*(int*)((byte*)_Right + 4));
+		if (num == 0u || _Pos >= (uint)(*(int*)((byte*)_Right + 8) - (int)num >> 2))
+		{
+			_invalid_parameter_noinfo();
+		}
+		return (elevasim.Human**)((int)(_Pos * 4u) + *(int*)((byte*)_Right + 4));
+	}
+	/// <summary>
+	/// Does nothing on an empty or unallocated vector. Otherwise it drops the last 4-byte slot
+	/// without touching what it pointed to.
+	/// </summary>
+	internal unsafe static void HumanVectorPopBack(std.mr* this_)
+	{
+		uint num = (uint)(*(int*)((byte*)this_ + 4));
+		if (num != 0u && (*(int*)((byte*)this_ + 8) - (int)num >> 2) != 0)
+		{
+			*(int*)((byte*)this_ + 8) = *(int*)((byte*)this_ + 8) - (4);
+		}
+	}
+	/// <summary>
+	/// An unallocated vector (null begin) also counts as empty.
+	/// </summary>
+	internal unsafe static bool HumanVectorEmpty(std.mr* this_)
+	{
+		uint num = (uint)(*(int*)((byte*)this_ + 4));
+		return (num == 0u || *(int*)((byte*)this_ + 8) - (int)num >> 2 == 0) ? true : false;
+	}
+	/// <summary>
+	/// Writes _Count copies and returns _Ptr plus _Count slots. A count of 0 writes nothing.
+	/// </summary>
+	internal unsafe static elevasim.Human** HumanFillN(std.mr* _Al, elevasim.Human** _Ptr, uint _Count, elevasim.Human** _Val)
+	{
+		elevasim.Human** ptr = _Ptr;
+		uint num = _Count;
+		if (0u < _Count)
+		{
+			do
+			{
+				*(int*)ptr = *(int*)_Val;
+				num -= 1u;
+				ptr += 1;
+			}
+			while (num > 0U);
+		}
+		return (elevasim.Human**)((byte*)_Ptr + _Count * 4u);
+	}
+	/// <summary>
+	/// Both iterators must share one non-null owner at offset 0. The byte gap divided by 4 is the
+	/// element count, so 12 bytes gives 3.
+	/// </summary>
+	internal unsafe static int IteratorDifferenceLs(std.ls* this_, std.lx* _Right)
+	{
+		if ((uint)(*(int*)this_) == 0u || (int)(uint)(*(int*)this_) != *(int*)_Right)
+		{
+			_invalid_parameter_noinfo();
+		}
+		return *(int*)((byte*)this_ + 4) - *(int*)((byte*)_Right + 4) >> 2;
+	}
+	internal unsafe static int IteratorDifferenceLx(std.lx* this_, std.lx* _Right)
+	{
+		if ((uint)(*(int*)this_) == 0u || (int)(uint)(*(int*)this_) != *(int*)_Right)
+		{
+			_invalid_parameter_noinfo();
+		}
+		return *(int*)((byte*)this_ + 4) - *(int*)((byte*)_Right + 4) >> 2;
+	}
+	internal unsafe static void HumanFillNChecked(elevasim.Human** _First, uint _Count, elevasim.Human** _Val, std.nf* _Al)
+	{
+		elevasim.Human** ptr = _First;
+		uint num = _Count;
+		if (0u < _Count)
+		{
+			do
+			{
+				*(int*)ptr = *(int*)_Val;
+				num -= 1u;
+				ptr += 1;
+			}
+			while (num > 0U);
+		}
+	}
+	/// <summary>
+	/// memmove_s allows the source and destination to overlap. Three elements move 12 bytes, and
+	/// the return is _Ptr + 12 bytes.
+	/// </summary>
+	internal unsafe static elevasim.Human** HumanCopyForward(std.mr* _Al, elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Ptr)
+	{
+		uint num = (uint)((byte*)_Last - (byte*)_First) >> 2;
+		int num2 = (int)num * 4;
+		elevasim.Human** ptr = (elevasim.Human**)((byte*)_Ptr + num2);
+		if (num > 0u)
+		{
+			memmove_s((void*)_Ptr, (uint)num2, (void*)_First, (uint)num2);
+		}
+		return ptr;
+	}
+	internal unsafe static void HumanFillRange(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Val)
+	{
+		for (elevasim.Human** ptr = _First; ptr != _Last; ptr += 1)
+		{
+			*(int*)ptr = *(int*)_Val;
+		}
+	}
+	/// <summary>
+	/// _Dest is one past the end of the destination, and the copy lands just before it. For 3
+	/// elements, the return is _Dest - 12 bytes, the new start.
+	/// </summary>
+	internal unsafe static elevasim.Human** HumanCopyBackward(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Dest)
+	{
+		int num = (int)((byte*)_Last - (byte*)_First) >> 2;
+		int num2 = num * 4;
+		elevasim.Human** ptr = (elevasim.Human**)((byte*)_Dest - num2);
+		if (num > 0)
+		{
+			memmove_s((void*)ptr, (uint)num2, (void*)_First, (uint)num2);
+		}
+		return ptr;
+	}
+	internal unsafe static void ResetFlagA4()
+	{
+		amv = 0;
+	}
+	internal unsafe static void ResetFlagB4()
+	{
+		agz = 0;
+	}
+	internal unsafe static void HumanFillNTagged(elevasim.Human** _First, uint _Count, elevasim.Human** _Val, std.nf* _Al, std._Scalar_ptr_iterator_tag _PtrCat, std._Range_checked_iterator_tag _RangeCheck)
+	{
+		elevasim.Human** ptr = _First;
+		uint num = _Count;
+		if (0u < _Count)
+		{
+			do
+			{
+				*(int*)ptr = *(int*)_Val;
+				num -= 1u;
+				ptr += 1;
+			}
+			while (num > 0U);
+		}
+	}
+	internal unsafe static elevasim.Human** HumanUninitializedCopy(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Dest, std.nf* _Al)
+	{
+		uint num = (uint)((byte*)_Last - (byte*)_First) >> 2;
+		int num2 = (int)num * 4;
+		elevasim.Human** ptr = (elevasim.Human**)((byte*)_Dest + num2);
+		if (num > 0u)
+		{
+			memmove_s((void*)_Dest, (uint)num2, (void*)_First, (uint)num2);
+		}
+		return ptr;
+	}
+	internal unsafe static void HumanFillRangeB(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Val)
+	{
+		for (elevasim.Human** ptr = _First; ptr != _Last; ptr += 1)
+		{
+			*(int*)ptr = *(int*)_Val;
+		}
+	}
+	internal unsafe static std._Undefined_move_tag MoveCategory(elevasim.Human*** _Dest)
+	{
+		return default(std._Undefined_move_tag);
+	}
+	internal unsafe static elevasim.Human** HumanCopyBackwardTagged(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Dest, std.random_access_iterator_tag _First_dest_cat, std._Undefined_move_tag _MoveCat, std._Range_checked_iterator_tag _RangeCheck)
+	{
+		int num = (int)((byte*)_Last - (byte*)_First) >> 2;
+		int num2 = num * 4;
+		elevasim.Human** ptr = (elevasim.Human**)((byte*)_Dest - num2);
+		if (num > 0)
+		{
+			memmove_s((void*)ptr, (uint)num2, (void*)_First, (uint)num2);
+		}
+		return ptr;
+	}
+	internal unsafe static void HumanFillNPlain(elevasim.Human** _First, uint _Count, elevasim.Human** _Val)
+	{
+		elevasim.Human** ptr = _First;
+		uint num = _Count;
+		if (0u < _Count)
+		{
+			do
+			{
+				*(int*)ptr = *(int*)_Val;
+				num -= 1u;
+				ptr += 1;
+			}
+			while (num > 0U);
+		}
+	}
+	internal unsafe static elevasim.Human** HumanUninitializedMove(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Dest, std.nf* _Al, std._Undefined_move_tag _MoveCat, std._Range_checked_iterator_tag _RangeCheck)
+	{
+		uint num = (uint)((byte*)_Last - (byte*)_First) >> 2;
+		int num2 = (int)num * 4;
+		elevasim.Human** ptr = (elevasim.Human**)((byte*)_Dest + num2);
+		if (num > 0u)
+		{
+			memmove_s((void*)_Dest, (uint)num2, (void*)_First, (uint)num2);
+		}
+		return ptr;
+	}
+	internal unsafe static elevasim.Human** HumanCopyBackwardScalar(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Dest, std.random_access_iterator_tag _DestCat, std._Scalar_ptr_iterator_tag _PtrCat, std._Range_checked_iterator_tag _RangeCheck)
+	{
+		int num = (int)((byte*)_Last - (byte*)_First) >> 2;
+		int num2 = num * 4;
+		elevasim.Human** ptr = (elevasim.Human**)((byte*)_Dest - num2);
+		if (num > 0)
+		{
+			memmove_s((void*)ptr, (uint)num2, (void*)_First, (uint)num2);
+		}
+		return ptr;
+	}
+	internal unsafe static std.random_access_iterator_tag* IteratorCategoryHuman(std.random_access_iterator_tag* this_, elevasim.Human*** _Iter)
+	{
+		return this_;
+	}
+	internal unsafe static void HumanFillNRandomAccess(elevasim.Human** _First, uint _Count, elevasim.Human** _Val, std.random_access_iterator_tag _IterCat, std._Range_checked_iterator_tag _RangeCheck)
+	{
+		elevasim.Human** ptr = _First;
+		uint num = _Count;
+		if (0u < _Count)
+		{
+			do
+			{
+				*(int*)ptr = *(int*)_Val;
+				num -= 1u;
+				ptr += 1;
+			}
+			while (num > 0U);
+		}
+	}
+}

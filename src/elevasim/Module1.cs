@@ -1,0 +1,219 @@
+namespace elevasim
+{
+    using System;
+    using System.Drawing;
+    using System.Drawing.Imaging;
+    using System.Threading;
+    using System.Windows.Forms;
+
+    internal partial class Module1
+    {
+        internal static object dqn(ref object _Ostr)
+        {
+            drs(_Ostr, 10);
+            drt(_Ostr);
+            return _Ostr;
+        }
+
+        internal static void dqu(ref Renderer b)
+        {
+            gjk(b);
+            // With ms = -1 the target sits _pile_size/1000 before the stored tick.
+            dqy(ref b, -1);
+        }
+
+        /// <summary>
+        /// The target clock is ms/1000 × _pile_size past _next_tick. For example, ms = 500 and
+        /// _pile_size = 20 move it 10 units ahead.
+        /// </summary>
+        internal static void dqy(ref Renderer b, int ms)
+        {
+            if (b._pile_size != 0)
+            {
+                double num2 = (((double) ms) / 1000.0) * b._pile_size;
+                num2 += b._next_tick;
+                if (gjf(b) < num2)
+                {
+                    bool reached = false;
+                    // Steps until the clock reaches the target, ejo returns false, or _fixed drops
+                    // to 0.
+                    while (b._fixed != 0)
+                    {
+                        bool num1 = ejo(b._building);
+                        if (!num1)
+                        {
+                            break;
+                        }
+                        if (gjf(b) >= num2)
+                        {
+                            reached = true;
+                            break;
+                        }
+                    }
+                    // The target was not reached, so a running background run is stopped.
+                    if (!reached && Convert.ToInt32(b._mode) == 1L)
+                    {
+                        if (b._pile_size == 0)
+                        {
+                            b._status = 1;
+                        }
+                        b._mode = 0;
+                    }
+                }
+                // The target is stored even when stepping stopped short of it.
+                b._next_tick = num2;
+            }
+        }
+
+        /// <summary>
+        /// Returns false when a run is already active. A thread is started only when _pile_size is
+        /// 0.
+        /// </summary>
+        internal static bool dqz(ref Renderer b)
+        {
+            b._req_status = 0;
+            if (Convert.ToInt32(b._mode) == 1L)
+            {
+                return false;
+            }
+            if (b._pile_size == 0)
+            {
+                new Thread(new ThreadStart(Module1.drk)).Start();
+            }
+            b._mode = 1;
+            return true;
+        }
+
+        internal static void drb(ref Renderer b)
+        {
+            if (Convert.ToInt32(b._mode) == 1L)
+            {
+                if (b._pile_size == 0)
+                {
+                    b._status = 1;
+                }
+                b._mode = 0;
+            }
+        }
+
+        internal static void drg(ref Renderer b, Graphics g, int count, int left, int top, int width, int height, dots_align align)
+        {
+            Brush brush = new SolidBrush(Color.Orange);
+            // Insets the dot area by 4 px on each side. Each dot is 8 px.
+            width -= 8;
+            left += 4;
+            top += 4;
+            for (int i = 0; i < count; i++)
+            {
+                int x;
+                int y;
+                switch (align)
+                {
+                    case dots_align.grid:
+                        // Grid fills columns of two. Dot 0 goes at (0,0), dot 1 at (0,8) and dot 2
+                        // at (8,0).
+                        x = (i >> 1) * 8 + left;
+                        y = (i & 1) * 8 + top;
+                        break;
+                    case dots_align.left:
+                        x = left + i * 8;
+                        y = top;
+                        break;
+                    default:
+                        // Right alignment starts at the right edge and moves left.
+                        x = width + left - 8 - i * 8;
+                        y = top;
+                        break;
+                }
+                // Dots that do not fit are clamped to the edge and overlap.
+                if (x > (width + left))
+                {
+                    x = width + left;
+                }
+                if (x < left)
+                {
+                    x = left;
+                }
+                g.FillEllipse(brush, x, y, 8, 8);
+            }
+        }
+
+        internal static void drh(ref Renderer b, Graphics g)
+        {
+            // The vertical scale is 7 px per unit.
+            int height = (int)giu(b) * 7;
+            int elevatorCount;
+            if (b._fixed == 0)
+            {
+                elevatorCount = 0;
+            }
+            else
+            {
+                elevatorCount = b._building._elevators.Count;
+            }
+            int floorCount = 0;
+            if (b._fixed != 0)
+            {
+                floorCount = b._building._floors.Count;
+            }
+            Pen pen = new Pen(Color.Black);
+            SolidBrush brush = new SolidBrush(Color.LightGreen);
+            SolidBrush brush2 = new SolidBrush(Color.LightBlue);
+            SolidBrush brush3 = new SolidBrush(Color.DarkGray);
+            SolidBrush brush4 = new SolidBrush(Color.White);
+            Font font = new Font("Arial", 12f, FontStyle.Bold);
+            int shaftsWidth = 0;
+            for (int i = 0; i < elevatorCount; i++)
+            {
+                shaftsWidth += giy(b, i) * 4;
+            }
+            shaftsWidth += elevatorCount * 4;
+            // Adds 150 px for waiting riders on the left and 150 px for arrivals on the right.
+            int frameWidth = shaftsWidth + 300;
+            g.DrawRectangle(pen, 10, 10, frameWidth, height);
+            g.FillRectangle(brush, 11, 11, frameWidth - 1, height - 1);
+            int left = 160;
+            for (int j = 0; j < elevatorCount; j++)
+            {
+                // A shaft is giy × 4 + 4 px wide, so giy = 5 gives 24 px.
+                int width = giy(b, j) * 4 + 4;
+                int top = height - (int)gix(b, j) * 7 - 11;
+                g.FillRectangle(brush3, left, 10, width, height);
+                g.FillRectangle(brush2, left, top, width, 21);
+                drg(ref b, g, gjb(b, j), left, top, width, 21, dots_align.grid);
+                left += width;
+            }
+            for (int k = 0; k < floorCount; k++)
+            {
+                // Floor dots are drawn in the 21 px band above the floor line.
+                int y = height - (int)giz(b, k) * 7 + 10;
+                g.DrawLine(pen, 10, y, frameWidth + 10, y);
+                drg(ref b, g, gje(b, k), 10, y - 21, 150, 21, dots_align.left);
+                drg(ref b, g, gjc(b, k), shaftsWidth + 160, y - 21, 150, 21, dots_align.left);
+                drg(ref b, g, gjd(b, k), shaftsWidth + 160, y - 21, 150, 21, dots_align.right);
+                g.DrawString(k.ToString(), font, brush4, (float)(frameWidth + 10), (float)(y - 21));
+            }
+        }
+
+        internal static void dri(ref Renderer b, PictureBox c)
+        {
+            if (b._fixed != 0)
+            {
+                // The bitmap is fixed at 600 × 500, so larger buildings are clipped.
+                Bitmap image = new Bitmap(600, 500, PixelFormat.Format32bppRgb);
+                drh(ref b, Graphics.FromImage(image));
+                c.Image = image;
+            }
+        }
+
+        internal static void drl()
+        {
+            new Thread(new ThreadStart(Module1.drk)).Start();
+        }
+
+        internal static void ejl(ref Building b, DumpType c)
+        {
+            b._dump_type = c;
+        }
+    }
+}
