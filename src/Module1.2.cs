@@ -24,12 +24,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The begin iterator's node word is the same word LtHead reads (+4), and its owner is the
-	/// container itself.
+	/// The begin iterator's node is the head's left link, the leftmost node (the head itself when
+	/// the tree is empty), and its owner is the container itself.
 	/// </summary>
 	internal static unsafe std.lt.iterator* LtBegin(std.lt* self, std.lt.iterator* result)
 	{
-		*(int*)((int)result + 4) = *(int*)((int)self + 4);
+		*(int*)((int)result + 4) = *(int*)(*(int*)((int)self + 4));
 		*(int*)result = (int)self;
 		return result;
 	}
@@ -928,7 +928,7 @@ internal partial class Module1
 
 	internal static unsafe sbyte* QjNodeIsNil(std.qj._Node* _Pnode)
 	{
-		return (sbyte*)((int)_Pnode + 48);
+		return (sbyte*)((int)_Pnode + 49);
 	}
 
 	internal static unsafe std.rw* QjNodeValue(std.qj._Node* _Pnode)
@@ -990,7 +990,7 @@ internal partial class Module1
 
 	internal static unsafe sbyte* QnNodeIsNil(std.qn._Node* _Pnode)
 	{
-		return (sbyte*)((int)_Pnode + 52);
+		return (sbyte*)((int)_Pnode + 53);
 	}
 
 	internal static unsafe std.ry* QnNodeValue(std.qn._Node* _Pnode)

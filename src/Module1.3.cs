@@ -19,7 +19,7 @@ internal partial class Module1
 			{
 				result = null;
 			}
-			if (fclose(*(int*)((byte*)this_ + 76)) != 0)
+			if (fclose((_iobuf*)*(int*)((byte*)this_ + 76)) != 0)
 			{
 				result = null;
 			}
@@ -166,15 +166,15 @@ internal partial class Module1
 	}
 	internal unsafe static void ResetFlagA1()
 	{
-		amv = 0;
+		amv = null;
 	}
 	internal unsafe static void ResetFlagB1()
 	{
-		agz = 0;
+		agz = null;
 	}
 	internal unsafe static void ResetFlagC()
 	{
-		bor = 0;
+		bor = null;
 	}
 	/// <summary>
 	/// Tests only the bits in mask 6, so a state holding just bit value 1 does not count as failed.
@@ -493,19 +493,19 @@ internal partial class Module1
 	}
 	internal unsafe static void ResetFlagA2()
 	{
-		amv = 0;
+		amv = null;
 	}
 	internal unsafe static void ResetFlagB2()
 	{
-		agz = 0;
+		agz = null;
 	}
 	internal unsafe static void ResetFlagD1()
 	{
-		bpz = 0;
+		bpz = null;
 	}
 	internal unsafe static void ResetFlagE1()
 	{
-		bfy = 0;
+		bfy = null;
 	}
 	internal static void InitBlankC()
 	{
@@ -810,15 +810,15 @@ internal partial class Module1
 	}
 	internal unsafe static void ResetFlagA3()
 	{
-		amv = 0;
+		amv = null;
 	}
 	internal unsafe static void ResetFlagB3()
 	{
-		agz = 0;
+		agz = null;
 	}
 	internal unsafe static void ResetFlagD2()
 	{
-		bpz = 0;
+		bpz = null;
 	}
 	internal unsafe static std.bidirectional_iterator_tag* IteratorCategoryLd(std.bidirectional_iterator_tag* this_, std.ld.iterator* _Iter)
 	{
@@ -830,7 +830,7 @@ internal partial class Module1
 	}
 	internal unsafe static void ResetFlagE2()
 	{
-		bfy = 0;
+		bfy = null;
 	}
 	internal static void InitBlankE()
 	{
@@ -1015,11 +1015,11 @@ internal partial class Module1
 	}
 	internal unsafe static void ResetFlagA4()
 	{
-		amv = 0;
+		amv = null;
 	}
 	internal unsafe static void ResetFlagB4()
 	{
-		agz = 0;
+		agz = null;
 	}
 	internal unsafe static void HumanFillNTagged(elevasim.Human** _First, uint _Count, elevasim.Human** _Val, std.nf* _Al, std._Scalar_ptr_iterator_tag _PtrCat, std._Range_checked_iterator_tag _RangeCheck)
 	{

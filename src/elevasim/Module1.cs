@@ -6,7 +6,7 @@ namespace elevasim
     using System.Threading;
     using System.Windows.Forms;
 
-    internal partial class Module1
+    internal unsafe partial class Module1
     {
         internal static object dqn(ref object _Ostr)
         {
@@ -149,12 +149,12 @@ namespace elevasim
             }
             else
             {
-                elevatorCount = b._building._elevators.Count;
+                elevatorCount = b._building->_elevators.Count;
             }
             int floorCount = 0;
             if (b._fixed != 0)
             {
-                floorCount = b._building._floors.Count;
+                floorCount = b._building->_floors.Count;
             }
             Pen pen = new Pen(Color.Black);
             SolidBrush brush = new SolidBrush(Color.LightGreen);
