@@ -126,9 +126,9 @@ namespace elevasim
                         break;
                 }
                 // Dots that do not fit are clamped to the edge and overlap.
-                if (x > (width + left))
+                if (x > (width + left - 8))
                 {
-                    x = width + left;
+                    x = width + left - 8;
                 }
                 if (x < left)
                 {
@@ -136,6 +136,7 @@ namespace elevasim
                 }
                 g.FillEllipse(brush, x, y, 8, 8);
             }
+            brush.Dispose();
         }
 
         internal static void drh(ref Renderer b, Graphics g)
@@ -193,6 +194,12 @@ namespace elevasim
                 drg(ref b, g, gjd(b, k), shaftsWidth + 160, y - 21, 150, 21, dots_align.right);
                 g.DrawString(k.ToString(), font, brush4, (float)(frameWidth + 10), (float)(y - 21));
             }
+            pen.Dispose();
+            brush.Dispose();
+            brush2.Dispose();
+            brush3.Dispose();
+            brush4.Dispose();
+            font.Dispose();
         }
 
         internal static void dri(ref Renderer b, PictureBox c)
@@ -201,8 +208,13 @@ namespace elevasim
             {
                 // The bitmap is fixed at 600 × 500, so larger buildings are clipped.
                 Bitmap image = new Bitmap(600, 500, PixelFormat.Format32bppRgb);
-                drh(ref b, Graphics.FromImage(image));
+                using (Graphics g = Graphics.FromImage(image))
+                {
+                    drh(ref b, g);
+                }
+                Image old = c.Image;
                 c.Image = image;
+                old?.Dispose();
             }
         }
 
