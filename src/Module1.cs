@@ -1295,7 +1295,7 @@ internal unsafe partial class Module1
     /// per AppDomain, not once per process.
     /// </summary>
     [FixedAddressValueType]
-    internal static elevasim.Renderer beq;
+    internal static elevasim.Renderer renderer;
 
     [FixedAddressValueType]
     internal static a.ha bes;

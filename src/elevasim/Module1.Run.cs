@@ -38,7 +38,7 @@ namespace elevasim
         /// One 0.5 s tick: people whose start tick has come queue on their floor, waiting and
         /// riding times grow, and every lift ticks. Returns false once everybody has arrived.
         /// </summary>
-        internal static bool ejo(Building* b)
+        internal static bool Step(Building* b)
         {
             int tick = b->_tick;
             std.lt.iterator first;
@@ -80,7 +80,7 @@ namespace elevasim
             return false;
         }
 
-        internal static double gjf(Renderer b)
+        internal static double Clock(Renderer b)
         {
             return b._building->_tick * 0.5;
         }
@@ -88,7 +88,7 @@ namespace elevasim
         /// <summary>
         /// The height of the building in metres: the top floor's level and its storey height.
         /// </summary>
-        internal static double giu(Renderer b)
+        internal static double BuildingHeight(Renderer b)
         {
             if (b._fixed == 0)
             {
@@ -98,55 +98,55 @@ namespace elevasim
             return *(double*)((byte*)top + 16) + *(double*)top;
         }
 
-        internal static int giy(Renderer b, int i)
+        internal static int LiftCapacityOf(Renderer b, int i)
         {
             return *(int*)((byte*)BuildingLift(b._building, i) + 136 + 8);
         }
 
-        internal static double gix(Renderer b, int i)
+        internal static double LiftLevel(Renderer b, int i)
         {
             return *(double*)((byte*)BuildingLift(b._building, i) + 16);
         }
 
-        internal static int gjb(Renderer b, int i)
+        internal static int LiftRiders(Renderer b, int i)
         {
             return (int)HumanVectorSize((std.mr*)((byte*)BuildingLift(b._building, i) + 24));
         }
 
-        internal static double giz(Renderer b, int k)
+        internal static double FloorLevel(Renderer b, int k)
         {
             return *(double*)((byte*)BuildingFloor(b._building, k) + 16);
         }
 
-        internal static int gje(Renderer b, int k)
+        internal static int FloorWaiting(Renderer b, int k)
         {
             byte* floor = (byte*)BuildingFloor(b._building, k);
             return *(int*)(floor + 48 + 16) + *(int*)(floor + 68 + 16);
         }
 
-        internal static int gjc(Renderer b, int k)
+        internal static int FloorArrivedUp(Renderer b, int k)
         {
             return (int)HumanVectorSize((std.mr*)((byte*)BuildingFloor(b._building, k) + 88));
         }
 
-        internal static int gjd(Renderer b, int k)
+        internal static int FloorArrivedDown(Renderer b, int k)
         {
             return (int)HumanVectorSize((std.mr*)((byte*)BuildingFloor(b._building, k) + 104));
         }
 
         /// <summary>
-        /// The run thread: steps beq's building until drb asks it to stop or everybody has
+        /// The run thread: steps renderer's building until Stop asks it to stop or everybody has
         /// arrived, then leaves the renderer ready for the next start.
         /// </summary>
-        internal static void drk()
+        internal static void RunThread()
         {
-            while (Volatile.Read(ref beq._status) == 0)
+            while (Volatile.Read(ref renderer._status) == 0)
             {
                 lock (StepLock)
                 {
-                    if (!ejo(beq._building))
+                    if (!Step(renderer._building))
                     {
-                        beq._mode = 0;
+                        renderer._mode = 0;
                         break;
                     }
                 }
@@ -155,7 +155,7 @@ namespace elevasim
                     Thread.Yield();
                 }
             }
-            beq._status = 0;
+            renderer._status = 0;
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace elevasim
         /// per person (origin, destination, seconds waiting, seconds riding) or a line per lift
         /// (seconds moving, seconds stopped).
         /// </summary>
-        internal static void gjk(Renderer b)
+        internal static void DumpStatistics(Renderer b)
         {
             object stream = Console.Out;
             Building* building = b._building;
@@ -187,23 +187,23 @@ namespace elevasim
         }
 
         /// <summary>
-        /// Writes one line of text through drs, ended by dqn.
+        /// Writes one line of text through WriteChar, ended by EndLine.
         /// </summary>
         internal static void DumpLine(ref object _Ostr, string line)
         {
             foreach (char c in line)
             {
-                drs(_Ostr, (sbyte)c);
+                WriteChar(_Ostr, (sbyte)c);
             }
-            dqn(ref _Ostr);
+            EndLine(ref _Ostr);
         }
 
-        internal static void drs(object _Ostr, sbyte _Ch)
+        internal static void WriteChar(object _Ostr, sbyte _Ch)
         {
             ((TextWriter)_Ostr).Write((char)_Ch);
         }
 
-        internal static void drt(object _Ostr)
+        internal static void Flush(object _Ostr)
         {
             ((TextWriter)_Ostr).Flush();
         }
@@ -222,19 +222,19 @@ namespace elevasim
             int pileSize = args.Length > 3 ? int.Parse(args[3]) : 10;
             DumpType dumpType = args.Length > 4 ? (DumpType)Enum.Parse(typeof(DumpType), args[4], true) : DumpType.none;
             Building* building = BuildingConstruct((Building*)@new((uint)sizeof(Building)), floors, lifts, people);
-            beq._building = building;
-            beq._fixed = 1;
-            beq._pile_size = pileSize;
-            ejl(ref *building, dumpType);
+            renderer._building = building;
+            renderer._fixed = 1;
+            renderer._pile_size = pileSize;
+            SetDumpType(ref *building, dumpType);
 
             PictureBox picture = new PictureBox { Width = 600, Height = 500 };
             Button start = new Button { Text = "Start", Left = 10, Top = 510 };
             Button stop = new Button { Text = "Stop", Left = 100, Top = 510 };
-            start.Click += (sender, e) => StepLocked(() => dqz(ref beq));
+            start.Click += (sender, e) => StepLocked(() => Start(ref renderer));
             stop.Click += (sender, e) => StepLocked(() =>
             {
-                drb(ref beq);
-                dqu(ref beq);
+                Stop(ref renderer);
+                Dump(ref renderer);
             });
             Stopwatch watch = Stopwatch.StartNew();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -244,11 +244,11 @@ namespace elevasim
                 watch.Restart();
                 StepLocked(() =>
                 {
-                    if (beq._mode == 1)
+                    if (renderer._mode == 1)
                     {
-                        dqy(ref beq, ms);
+                        Advance(ref renderer, ms);
                     }
-                    dri(ref beq, picture);
+                    Redraw(ref renderer, picture);
                 });
             };
             Form form = new Form { Text = "Lift simulation", ClientSize = new Size(600, 545) };

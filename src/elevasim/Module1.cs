@@ -8,43 +8,43 @@ namespace elevasim
 
     internal unsafe partial class Module1
     {
-        internal static object dqn(ref object _Ostr)
+        internal static object EndLine(ref object _Ostr)
         {
-            drs(_Ostr, 10);
-            drt(_Ostr);
+            WriteChar(_Ostr, 10);
+            Flush(_Ostr);
             return _Ostr;
         }
 
-        internal static void dqu(ref Renderer b)
+        internal static void Dump(ref Renderer b)
         {
-            gjk(b);
+            DumpStatistics(b);
             // With ms = -1 the target sits _pile_size/1000 before the stored tick.
-            dqy(ref b, -1);
+            Advance(ref b, -1);
         }
 
         /// <summary>
         /// The target clock is ms/1000 × _pile_size past _next_tick. For example, ms = 500 and
         /// _pile_size = 20 move it 10 units ahead.
         /// </summary>
-        internal static void dqy(ref Renderer b, int ms)
+        internal static void Advance(ref Renderer b, int ms)
         {
             if (b._pile_size != 0)
             {
                 double num2 = (((double) ms) / 1000.0) * b._pile_size;
                 num2 += b._next_tick;
-                if (gjf(b) < num2)
+                if (Clock(b) < num2)
                 {
                     bool reached = false;
-                    // Steps until the clock reaches the target, ejo returns false, or _fixed drops
+                    // Steps until the clock reaches the target, Step returns false, or _fixed drops
                     // to 0.
                     while (b._fixed != 0)
                     {
-                        bool num1 = ejo(b._building);
+                        bool num1 = Step(b._building);
                         if (!num1)
                         {
                             break;
                         }
-                        if (gjf(b) >= num2)
+                        if (Clock(b) >= num2)
                         {
                             reached = true;
                             break;
@@ -69,7 +69,7 @@ namespace elevasim
         /// Returns false when a run is already active. A thread is started only when _pile_size is
         /// 0.
         /// </summary>
-        internal static bool dqz(ref Renderer b)
+        internal static bool Start(ref Renderer b)
         {
             b._req_status = 0;
             if (Convert.ToInt32(b._mode) == 1L)
@@ -78,13 +78,13 @@ namespace elevasim
             }
             if (b._pile_size == 0)
             {
-                new Thread(new ThreadStart(Module1.drk)).Start();
+                new Thread(new ThreadStart(Module1.RunThread)).Start();
             }
             b._mode = 1;
             return true;
         }
 
-        internal static void drb(ref Renderer b)
+        internal static void Stop(ref Renderer b)
         {
             if (Convert.ToInt32(b._mode) == 1L)
             {
@@ -96,7 +96,7 @@ namespace elevasim
             }
         }
 
-        internal static void drg(ref Renderer b, Graphics g, int count, int left, int top, int width, int height, dots_align align)
+        internal static void DrawDots(ref Renderer b, Graphics g, int count, int left, int top, int width, int height, dots_align align)
         {
             Brush brush = new SolidBrush(Color.Orange);
             // Insets the dot area by 4 px on each side. Each dot is 8 px.
@@ -139,10 +139,10 @@ namespace elevasim
             brush.Dispose();
         }
 
-        internal static void drh(ref Renderer b, Graphics g)
+        internal static void Draw(ref Renderer b, Graphics g)
         {
             // The vertical scale is 7 px per unit.
-            int height = (int)giu(b) * 7;
+            int height = (int)BuildingHeight(b) * 7;
             int elevatorCount;
             if (b._fixed == 0)
             {
@@ -166,7 +166,7 @@ namespace elevasim
             int shaftsWidth = 0;
             for (int i = 0; i < elevatorCount; i++)
             {
-                shaftsWidth += giy(b, i) * 4;
+                shaftsWidth += LiftCapacityOf(b, i) * 4;
             }
             shaftsWidth += elevatorCount * 4;
             // Adds 150 px for waiting riders on the left and 150 px for arrivals on the right.
@@ -176,22 +176,22 @@ namespace elevasim
             int left = 160;
             for (int j = 0; j < elevatorCount; j++)
             {
-                // A shaft is giy × 4 + 4 px wide, so giy = 5 gives 24 px.
-                int width = giy(b, j) * 4 + 4;
-                int top = height - (int)gix(b, j) * 7 - 11;
+                // A shaft is LiftCapacityOf × 4 + 4 px wide, so LiftCapacityOf = 5 gives 24 px.
+                int width = LiftCapacityOf(b, j) * 4 + 4;
+                int top = height - (int)LiftLevel(b, j) * 7 - 11;
                 g.FillRectangle(brush3, left, 10, width, height);
                 g.FillRectangle(brush2, left, top, width, 21);
-                drg(ref b, g, gjb(b, j), left, top, width, 21, dots_align.grid);
+                DrawDots(ref b, g, LiftRiders(b, j), left, top, width, 21, dots_align.grid);
                 left += width;
             }
             for (int k = 0; k < floorCount; k++)
             {
                 // Floor dots are drawn in the 21 px band above the floor line.
-                int y = height - (int)giz(b, k) * 7 + 10;
+                int y = height - (int)FloorLevel(b, k) * 7 + 10;
                 g.DrawLine(pen, 10, y, frameWidth + 10, y);
-                drg(ref b, g, gje(b, k), 10, y - 21, 150, 21, dots_align.left);
-                drg(ref b, g, gjc(b, k), shaftsWidth + 160, y - 21, 150, 21, dots_align.left);
-                drg(ref b, g, gjd(b, k), shaftsWidth + 160, y - 21, 150, 21, dots_align.right);
+                DrawDots(ref b, g, FloorWaiting(b, k), 10, y - 21, 150, 21, dots_align.left);
+                DrawDots(ref b, g, FloorArrivedUp(b, k), shaftsWidth + 160, y - 21, 150, 21, dots_align.left);
+                DrawDots(ref b, g, FloorArrivedDown(b, k), shaftsWidth + 160, y - 21, 150, 21, dots_align.right);
                 g.DrawString(k.ToString(), font, brush4, (float)(frameWidth + 10), (float)(y - 21));
             }
             pen.Dispose();
@@ -202,7 +202,7 @@ namespace elevasim
             font.Dispose();
         }
 
-        internal static void dri(ref Renderer b, PictureBox c)
+        internal static void Redraw(ref Renderer b, PictureBox c)
         {
             if (b._fixed != 0)
             {
@@ -210,7 +210,7 @@ namespace elevasim
                 Bitmap image = new Bitmap(600, 500, PixelFormat.Format32bppRgb);
                 using (Graphics g = Graphics.FromImage(image))
                 {
-                    drh(ref b, g);
+                    Draw(ref b, g);
                 }
                 Image old = c.Image;
                 c.Image = image;
@@ -218,12 +218,12 @@ namespace elevasim
             }
         }
 
-        internal static void drl()
+        internal static void StartRunThread()
         {
-            new Thread(new ThreadStart(Module1.drk)).Start();
+            new Thread(new ThreadStart(Module1.RunThread)).Start();
         }
 
-        internal static void ejl(ref Building b, DumpType c)
+        internal static void SetDumpType(ref Building b, DumpType c)
         {
             b._dump_type = c;
         }

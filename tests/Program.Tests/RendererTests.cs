@@ -54,7 +54,7 @@ public unsafe class RendererTests
         }
         Renderer renderer = Renderer(building, 10);
         Bitmap bitmap = new Bitmap(600, 500, PixelFormat.Format32bppRgb);
-        elevasim.Module1.drh(ref renderer, Graphics.FromImage(bitmap));
+        elevasim.Module1.Draw(ref renderer, Graphics.FromImage(bitmap));
         // 15 m at 7 px a metre: floor k's line is at 105 - 21k + 10, its waiting band 21 px above.
         Assert.True(OrangeIn(bitmap, 10, 115 - 63 - 21, 150, 21) > 100);
         foreach (int k in new[] { 0, 1, 2, 4 })
@@ -67,43 +67,43 @@ public unsafe class RendererTests
     public void StartRefusesASecondRunAndStopEndsIt()
     {
         Renderer renderer = Renderer(SimulationTests.Build(5, 2, 20), 10);
-        Assert.True(elevasim.Module1.dqz(ref renderer));
-        Assert.False(elevasim.Module1.dqz(ref renderer));
-        elevasim.Module1.drb(ref renderer);
+        Assert.True(elevasim.Module1.Start(ref renderer));
+        Assert.False(elevasim.Module1.Start(ref renderer));
+        elevasim.Module1.Stop(ref renderer);
         Assert.Equal(0, renderer._mode);
-        Assert.True(elevasim.Module1.dqz(ref renderer));
+        Assert.True(elevasim.Module1.Start(ref renderer));
     }
 
     [Fact]
     public void FlatOutRunEndsByItselfOrOnStop()
     {
         Building* building = SimulationTests.Build(5, 2, 20);
-        Module1.beq = Renderer(building, 0);
+        Module1.renderer = Renderer(building, 0);
         bool started = false;
-        elevasim.Module1.StepLocked(() => started = elevasim.Module1.dqz(ref Module1.beq));
+        elevasim.Module1.StepLocked(() => started = elevasim.Module1.Start(ref Module1.renderer));
         Assert.True(started);
         Stopwatch watch = Stopwatch.StartNew();
-        while (Volatile.Read(ref Module1.beq._mode) == 1 && watch.Elapsed.TotalSeconds < 60)
+        while (Volatile.Read(ref Module1.renderer._mode) == 1 && watch.Elapsed.TotalSeconds < 60)
         {
             Thread.Sleep(10);
         }
-        Assert.Equal(0, Module1.beq._mode);
+        Assert.Equal(0, Module1.renderer._mode);
         Assert.True(EverybodyArrived(building));
 
         Building* large = SimulationTests.Build(20, 1, 2000);
-        Module1.beq = Renderer(large, 0);
-        elevasim.Module1.StepLocked(() => elevasim.Module1.dqz(ref Module1.beq));
+        Module1.renderer = Renderer(large, 0);
+        elevasim.Module1.StepLocked(() => elevasim.Module1.Start(ref Module1.renderer));
         Thread.Sleep(50);
-        elevasim.Module1.StepLocked(() => elevasim.Module1.drb(ref Module1.beq));
+        elevasim.Module1.StepLocked(() => elevasim.Module1.Stop(ref Module1.renderer));
         watch.Restart();
-        while (Volatile.Read(ref Module1.beq._status) == 1 && watch.Elapsed.TotalSeconds < 60)
+        while (Volatile.Read(ref Module1.renderer._status) == 1 && watch.Elapsed.TotalSeconds < 60)
         {
             Thread.Sleep(10);
         }
-        Assert.Equal(0, Module1.beq._status);
-        double clock = elevasim.Module1.gjf(Module1.beq);
+        Assert.Equal(0, Module1.renderer._status);
+        double clock = elevasim.Module1.Clock(Module1.renderer);
         Thread.Sleep(50);
-        Assert.Equal(clock, elevasim.Module1.gjf(Module1.beq));
+        Assert.Equal(clock, elevasim.Module1.Clock(Module1.renderer));
         Assert.False(EverybodyArrived(large));
     }
 
@@ -111,11 +111,11 @@ public unsafe class RendererTests
     public void PacedStepMovesTheClockByPileSizeSecondsASecond()
     {
         Renderer renderer = Renderer(SimulationTests.Build(5, 2, 20), 10);
-        elevasim.Module1.dqz(ref renderer);
-        elevasim.Module1.dqy(ref renderer, 500);
-        Assert.Equal(5.0, elevasim.Module1.gjf(renderer));
-        elevasim.Module1.dqy(ref renderer, 500);
-        Assert.Equal(10.0, elevasim.Module1.gjf(renderer));
+        elevasim.Module1.Start(ref renderer);
+        elevasim.Module1.Advance(ref renderer, 500);
+        Assert.Equal(5.0, elevasim.Module1.Clock(renderer));
+        elevasim.Module1.Advance(ref renderer, 500);
+        Assert.Equal(10.0, elevasim.Module1.Clock(renderer));
     }
 
     [Fact]
@@ -128,22 +128,22 @@ public unsafe class RendererTests
         {
             StringWriter none = new StringWriter();
             Console.SetOut(none);
-            elevasim.Module1.dqu(ref renderer);
+            elevasim.Module1.Dump(ref renderer);
             Assert.Equal("", none.ToString());
 
-            elevasim.Module1.ejl(ref *building, DumpType.humans);
+            elevasim.Module1.SetDumpType(ref *building, DumpType.humans);
             StringWriter humans = new StringWriter();
             Console.SetOut(humans);
-            elevasim.Module1.dqu(ref renderer);
+            elevasim.Module1.Dump(ref renderer);
             string[] lines = humans.ToString().TrimEnd('\n').Split('\n');
             Assert.Equal(20, lines.Length);
             Human* first = Module1.HumanVectorItem(&building->_humans, 0u);
             Assert.Equal(SimulationTests.Route(first, 0u) + " " + SimulationTests.Route(first, 1u) + " 0 0", lines[0]);
 
-            elevasim.Module1.ejl(ref *building, DumpType.lifts);
+            elevasim.Module1.SetDumpType(ref *building, DumpType.lifts);
             StringWriter lifts = new StringWriter();
             Console.SetOut(lifts);
-            elevasim.Module1.dqu(ref renderer);
+            elevasim.Module1.Dump(ref renderer);
             Assert.Equal("0 0\n0 0\n", lifts.ToString());
         }
         finally

@@ -19,7 +19,7 @@ public unsafe class SimulationTests
     {
         Building* building = Build(5, 2, 20);
         int ticks = 0;
-        while (elevasim.Module1.ejo(building))
+        while (elevasim.Module1.Step(building))
         {
             Assert.True(++ticks < 100000);
         }
