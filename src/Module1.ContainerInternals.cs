@@ -114,102 +114,102 @@ internal partial class Module1
 		return (node != head && *(int*)(node + 12) == key) ? node : head;
 	}
 
-	internal static unsafe void fej(std.ld.const_iterator* self)
+	internal static unsafe void LdConstIteratorInc(std.ld.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodeNext(*(int*)((byte*)self + 4), 17);
 	}
 
-	internal static unsafe void fei(std.ld.const_iterator* self)
+	internal static unsafe void LdConstIteratorDec(std.ld.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodePrev(*(int*)((byte*)self + 4), 17);
 	}
 
-	internal static unsafe void fjo(std.ll.const_iterator* self)
+	internal static unsafe void LlConstIteratorInc(std.ll.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodeNext(*(int*)((byte*)self + 4), 153);
 	}
 
-	internal static unsafe void ffd(std.ll.const_iterator* self)
+	internal static unsafe void LlConstIteratorDec(std.ll.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodePrev(*(int*)((byte*)self + 4), 153);
 	}
 
-	internal static unsafe void fkm(std.lm.const_iterator* self)
+	internal static unsafe void LmConstIteratorInc(std.lm.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodeNext(*(int*)((byte*)self + 4), 177);
 	}
 
-	internal static unsafe void fkl(std.lm.const_iterator* self)
+	internal static unsafe void LmConstIteratorDec(std.lm.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodePrev(*(int*)((byte*)self + 4), 177);
 	}
 
-	internal static unsafe void fko(std.ln.const_iterator* self)
+	internal static unsafe void LnConstIteratorInc(std.ln.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodeNext(*(int*)((byte*)self + 4), 89);
 	}
 
-	internal static unsafe void fkn(std.ln.const_iterator* self)
+	internal static unsafe void LnConstIteratorDec(std.ln.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodePrev(*(int*)((byte*)self + 4), 89);
 	}
 
-	internal static unsafe void fkq(std.lp.const_iterator* self)
+	internal static unsafe void LpConstIteratorInc(std.lp.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodeNext(*(int*)((byte*)self + 4), 73);
 	}
 
-	internal static unsafe void fkp(std.lp.const_iterator* self)
+	internal static unsafe void LpConstIteratorDec(std.lp.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodePrev(*(int*)((byte*)self + 4), 73);
 	}
 
-	internal static unsafe void fks(std.lq.const_iterator* self)
+	internal static unsafe void LqConstIteratorInc(std.lq.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodeNext(*(int*)((byte*)self + 4), 77);
 	}
 
-	internal static unsafe void fkr(std.lq.const_iterator* self)
+	internal static unsafe void LqConstIteratorDec(std.lq.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodePrev(*(int*)((byte*)self + 4), 77);
 	}
 
-	internal static unsafe void gym(std.lh.const_iterator* self)
+	internal static unsafe void LhConstIteratorInc(std.lh.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodeNext(*(int*)((byte*)self + 4), 49);
 	}
 
-	internal static unsafe void gyn(std.li.const_iterator* self)
+	internal static unsafe void LiConstIteratorInc(std.li.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodeNext(*(int*)((byte*)self + 4), 53);
 	}
 
-	internal static unsafe void hkv(std.lt.const_iterator* self)
+	internal static unsafe void LtConstIteratorInc(std.lt.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodeNext(*(int*)((byte*)self + 4), 21);
 	}
 
-	internal static unsafe std.qj._Node* gxr(std.lh* self, int* _Keyval)
+	internal static unsafe std.qj._Node* LhFindNode(std.lh* self, int* _Keyval)
 	{
 		return (std.qj._Node*)TreeFind(*(int*)((byte*)self + 4), *_Keyval, 49);
 	}
 
-	internal static unsafe std.qn._Node* gxu(std.li* self, int* _Keyval)
+	internal static unsafe std.qn._Node* LiFindNode(std.li* self, int* _Keyval)
 	{
 		return (std.qn._Node*)TreeFind(*(int*)((byte*)self + 4), *_Keyval, 53);
 	}
 
-	internal static unsafe std.nu._Node* hkf(std.ld* self, int* _Keyval)
+	internal static unsafe std.nu._Node* LdFindNode(std.ld* self, int* _Keyval)
 	{
 		return (std.nu._Node*)TreeFind(*(int*)((byte*)self + 4), *_Keyval, 17);
 	}
 
-	internal static unsafe std.qr._Node* hkm(std.lt* self, int* _Keyval)
+	internal static unsafe std.qr._Node* LtLowerBoundNode(std.lt* self, int* _Keyval)
 	{
 		return (std.qr._Node*)TreeBound(*(int*)((byte*)self + 4), *_Keyval, 21, false);
 	}
 
-	internal static unsafe std.qr._Node* hkn(std.lt* self, int* _Keyval)
+	internal static unsafe std.qr._Node* LtUpperBoundNode(std.lt* self, int* _Keyval)
 	{
 		return (std.qr._Node*)TreeBound(*(int*)((byte*)self + 4), *_Keyval, 21, true);
 	}
@@ -217,7 +217,7 @@ internal partial class Module1
 	/// <summary>
 	/// Adds to *_Off the number of steps from _First to _Last.
 	/// </summary>
-	internal static unsafe void hlp(std.ld.iterator _First, std.ld.iterator _Last, uint* _Off, std.bidirectional_iterator_tag tag)
+	internal static unsafe void DistanceLdBidirectional(std.ld.iterator _First, std.ld.iterator _Last, uint* _Off, std.bidirectional_iterator_tag tag)
 	{
 		for (int node = *(int*)((byte*)&_First + 4); node != *(int*)((byte*)&_Last + 4); node = TreeNodeNext(node, 17))
 		{
@@ -225,7 +225,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void hlr(std.lt.iterator _First, std.lt.iterator _Last, uint* _Off, std.bidirectional_iterator_tag tag)
+	internal static unsafe void DistanceLtBidirectional(std.lt.iterator _First, std.lt.iterator _Last, uint* _Off, std.bidirectional_iterator_tag tag)
 	{
 		for (int node = *(int*)((byte*)&_First + 4); node != *(int*)((byte*)&_Last + 4); node = TreeNodeNext(node, 21))
 		{
@@ -237,7 +237,7 @@ internal partial class Module1
 	/// A qr node is 24 bytes: links, key +12, Human* +16, colour +20, isnil +21. The new node is
 	/// black, with no links, and not yet the head.
 	/// </summary>
-	internal static unsafe std.qr._Node* fln(std.lt* self)
+	internal static unsafe std.qr._Node* LtNewNode(std.lt* self)
 	{
 		std.qr._Node* node = (std.qr._Node*)@new(24u);
 		*(int*)node = 0;
@@ -257,7 +257,7 @@ internal partial class Module1
 	{
 		int head = *(int*)((byte*)this_ + 4);
 		int key = *(int*)_Val;
-		int node = (int)fln(this_);
+		int node = (int)LtNewNode(this_);
 		*(int*)(node + 12) = key;
 		*(int*)(node + 16) = *(int*)((byte*)_Val + 4);
 		*(sbyte*)(node + 20) = 0;
@@ -317,7 +317,7 @@ internal partial class Module1
 	/// <summary>
 	/// Assignment: clears this tree, then copies the other one node for node.
 	/// </summary>
-	internal static unsafe void fdv(std.lt* self, std.lt* _Right)
+	internal static unsafe void LtAssign(std.lt* self, std.lt* _Right)
 	{
 		if (self == _Right)
 		{
@@ -350,7 +350,7 @@ internal partial class Module1
 	/// <summary>
 	/// Lifts are 176 bytes; a Lift's destructor frees its riders' storage (HumanPile at +24).
 	/// </summary>
-	internal static unsafe void fny(Lift* _First, Lift* _Last, std.nk* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal static unsafe void LiftDestroyRange(Lift* _First, Lift* _Last, std.nk* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		for (byte* lift = (byte*)_First; lift != (byte*)_Last; lift += 176)
 		{
@@ -374,7 +374,7 @@ internal partial class Module1
 	/// <summary>
 	/// Floor's destructor: both queues (+48, +68) and both arrival piles (+88, +104).
 	/// </summary>
-	internal static unsafe void eij(Floor* this_)
+	internal static unsafe void FloorDestruct(Floor* this_)
 	{
 		HumanDequeDestroy((std.mq*)((byte*)this_ + 48));
 		HumanDequeDestroy((std.mq*)((byte*)this_ + 68));
@@ -385,7 +385,7 @@ internal partial class Module1
 	/// <summary>
 	/// Travel's destructor frees the route, the vector&lt;int&gt; in its first 16 bytes.
 	/// </summary>
-	internal static unsafe void ejj(Travel* this_)
+	internal static unsafe void TravelDestruct(Travel* this_)
 	{
 		delete((void*)*(int*)((byte*)this_ + 4));
 		*(int*)((byte*)this_ + 4) = 0;
@@ -393,7 +393,7 @@ internal partial class Module1
 		*(int*)((byte*)this_ + 12) = 0;
 	}
 
-	internal static unsafe void eie(FloorNums* this_)
+	internal static unsafe void FloorNumsDestruct(FloorNums* this_)
 	{
 		delete((void*)*(int*)((byte*)this_ + 4));
 		*(int*)((byte*)this_ + 4) = 0;
@@ -404,7 +404,7 @@ internal partial class Module1
 	/// <summary>
 	/// Copies a ResidentFlow: its int at +0 and its own copy of the FloorNums at +4.
 	/// </summary>
-	internal static unsafe ResidentFlow* ejc(ResidentFlow* this_, ResidentFlow* _Right)
+	internal static unsafe ResidentFlow* ResidentFlowCopy(ResidentFlow* this_, ResidentFlow* _Right)
 	{
 		*(int*)this_ = *(int*)_Right;
 		int first = *(int*)((byte*)_Right + 4 + 4);
@@ -422,7 +422,7 @@ internal partial class Module1
 	/// Points the six indirect slots (+16 to +52) at the streambuf's own pointers and empties the
 	/// get and put areas.
 	/// </summary>
-	internal static unsafe void duu(std.dh* this_)
+	internal static unsafe void StreamBufInit(std.dh* this_)
 	{
 		byte* self = (byte*)this_;
 		SetBufferPointers(this_, (sbyte**)(self + 8), (sbyte**)(self + 24), (int*)(self + 40), (sbyte**)(self + 12), (sbyte**)(self + 28), (int*)(self + 44));
@@ -437,7 +437,7 @@ internal partial class Module1
 	/// <summary>
 	/// True when there is no conversion pending: no codecvt (+60) or nothing written yet (+65).
 	/// </summary>
-	internal static unsafe bool gks(std.th* this_)
+	internal static unsafe bool FileBufEndWrite(std.th* this_)
 	{
 		return *(int*)((byte*)this_ + 60) == 0 || *(sbyte*)((byte*)this_ + 65) == 0;
 	}
@@ -446,7 +446,7 @@ internal partial class Module1
 	/// A string keeps its characters in the 16-byte buffer at +4 while its capacity (+24) is below
 	/// 16, and a pointer to them there otherwise; its length is at +20.
 	/// </summary>
-	internal static unsafe sbyte* glg(std.gd* this_)
+	internal static unsafe sbyte* StringData(std.gd* this_)
 	{
 		if (*(uint*)((byte*)this_ + 24) < 16u)
 		{
@@ -455,14 +455,14 @@ internal partial class Module1
 		return (sbyte*)*(int*)((byte*)this_ + 4);
 	}
 
-	internal static unsafe std.ti* gls(std.ti* this_, uint _Refs)
+	internal static unsafe std.ti* CodecvtConstruct(std.ti* this_, uint _Refs)
 	{
 		*(int*)this_ = 0;
 		*(uint*)((byte*)this_ + 4) = _Refs;
 		return this_;
 	}
 
-	internal static unsafe std.tv* gzf(std.tv* this_, uint _Refs)
+	internal static unsafe std.tv* FacetTvConstruct(std.tv* this_, uint _Refs)
 	{
 		*(int*)this_ = 0;
 		*(uint*)((byte*)this_ + 4) = _Refs;
@@ -472,7 +472,7 @@ internal partial class Module1
 	/// <summary>
 	/// Appends _Count copies of _Ch, growing the storage when the capacity is short.
 	/// </summary>
-	internal static unsafe std.cv* dsk(std.cv* this_, uint _Count, sbyte _Ch)
+	internal static unsafe std.cv* StringAppend(std.cv* this_, uint _Count, sbyte _Ch)
 	{
 		uint size = *(uint*)((byte*)this_ + 20);
 		uint capacity = *(uint*)((byte*)this_ + 24);
@@ -480,15 +480,15 @@ internal partial class Module1
 		{
 			uint grown = size + _Count > capacity * 2u ? size + _Count : capacity * 2u;
 			sbyte* storage = (sbyte*)@new(grown + 1u);
-			memmove_s(storage, grown + 1u, glg((std.gd*)this_), size + 1u);
+			memmove_s(storage, grown + 1u, StringData((std.gd*)this_), size + 1u);
 			if (capacity >= 16u)
 			{
-				delete(glg((std.gd*)this_));
+				delete(StringData((std.gd*)this_));
 			}
 			*(int*)((byte*)this_ + 4) = (int)storage;
 			*(uint*)((byte*)this_ + 24) = grown;
 		}
-		sbyte* data = glg((std.gd*)this_);
+		sbyte* data = StringData((std.gd*)this_);
 		for (uint i = 0u; i < _Count; i++)
 		{
 			data[size + i] = _Ch;
@@ -502,7 +502,7 @@ internal partial class Module1
 	/// sgetc on a streambuf address: the next character of the get area, or -1 (end of file) when
 	/// it is empty, since the base streambuf has nothing to underflow from.
 	/// </summary>
-	internal static unsafe int ejz(uint _Streambuf)
+	internal static unsafe int StreamBufGetc(uint _Streambuf)
 	{
 		int* next = (int*)*(int*)(_Streambuf + 32u);
 		int* count = (int*)*(int*)(_Streambuf + 48u);
@@ -514,11 +514,11 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// sbumpc: like ejz, and the character is consumed.
+	/// sbumpc: like StreamBufGetc, and the character is consumed.
 	/// </summary>
-	internal static unsafe int eod(uint _Streambuf)
+	internal static unsafe int StreamBufBumpc(uint _Streambuf)
 	{
-		int c = ejz(_Streambuf);
+		int c = StreamBufGetc(_Streambuf);
 		if (c != -1)
 		{
 			*(int*)*(int*)(_Streambuf + 32u) += 1;

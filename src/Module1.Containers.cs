@@ -49,13 +49,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Element destruction is delegated to fny; the non-scalar tag selects the overload for Lift
-	/// elements.
+	/// Element destruction is delegated to LiftDestroyRange; the non-scalar tag selects the overload
+	/// for Lift elements.
 	/// </summary>
 	internal static unsafe void MtDestroyRange(std.mt* self, Lift* _First, Lift* _Last)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		fny(_First, _Last, (std.nk*)self, tag);
+		LiftDestroyRange(_First, _Last, (std.nk*)self, tag);
 	}
 
 	internal static unsafe void NkDeallocate(std.nk* self, Lift* _Ptr, uint count)
@@ -69,9 +69,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Floors are 128 bytes apart, and eij runs on each Floor from _First up to but not including
-	/// _Last. An empty range does nothing. _Last must be reachable in 128-byte steps from _First,
-	/// because the loop only stops on equality.
+	/// Floors are 128 bytes apart, and FloorDestruct runs on each Floor from _First up to but not
+	/// including _Last. An empty range does nothing. _Last must be reachable in 128-byte steps from
+	/// _First, because the loop only stops on equality.
 	/// </summary>
 	internal static unsafe void MvDestroyRange(std.mv* self, Floor* _First, Floor* _Last)
 	{
@@ -80,7 +80,7 @@ internal partial class Module1
 		{
 			do
 			{
-				eij(ptr);
+				FloorDestruct(ptr);
 				ptr = (Floor*)((int)ptr + 128);
 			}
 			while (ptr != _Last);
@@ -183,13 +183,13 @@ internal partial class Module1
 
 	internal static unsafe std.ld.const_iterator* LdConstIteratorIncrement(std.ld.const_iterator* self)
 	{
-		fej(self);
+		LdConstIteratorInc(self);
 		return self;
 	}
 
 	internal static unsafe std.ld.const_iterator* LdConstIteratorDecrement(std.ld.const_iterator* self)
 	{
-		fei(self);
+		LdConstIteratorDec(self);
 		return self;
 	}
 
@@ -328,7 +328,7 @@ internal partial class Module1
 
 	internal static unsafe std.ll.iterator* LlIteratorIncrement(std.ll.iterator* self)
 	{
-		fjo((std.ll.const_iterator*)self);
+		LlConstIteratorInc((std.ll.const_iterator*)self);
 		return self;
 	}
 
@@ -346,7 +346,7 @@ internal partial class Module1
 
 	internal static unsafe std.ll.const_iterator* LlConstIteratorDecrement(std.ll.const_iterator* self)
 	{
-		ffd(self);
+		LlConstIteratorDec(self);
 		return self;
 	}
 
@@ -704,13 +704,13 @@ internal partial class Module1
 
 	internal static unsafe std.lm.iterator* LmIteratorIncrement(std.lm.iterator* self)
 	{
-		fkm((std.lm.const_iterator*)self);
+		LmConstIteratorInc((std.lm.const_iterator*)self);
 		return self;
 	}
 
 	internal static unsafe std.lm.iterator* LmIteratorDecrement(std.lm.iterator* self)
 	{
-		fkl((std.lm.const_iterator*)self);
+		LmConstIteratorDec((std.lm.const_iterator*)self);
 		return self;
 	}
 
@@ -735,13 +735,13 @@ internal partial class Module1
 
 	internal static unsafe std.ln.iterator* LnIteratorIncrement(std.ln.iterator* self)
 	{
-		fko((std.ln.const_iterator*)self);
+		LnConstIteratorInc((std.ln.const_iterator*)self);
 		return self;
 	}
 
 	internal static unsafe std.ln.iterator* LnIteratorDecrement(std.ln.iterator* self)
 	{
-		fkn((std.ln.const_iterator*)self);
+		LnConstIteratorDec((std.ln.const_iterator*)self);
 		return self;
 	}
 
@@ -766,13 +766,13 @@ internal partial class Module1
 
 	internal static unsafe std.lp.iterator* LpIteratorIncrement(std.lp.iterator* self)
 	{
-		fkq((std.lp.const_iterator*)self);
+		LpConstIteratorInc((std.lp.const_iterator*)self);
 		return self;
 	}
 
 	internal static unsafe std.lp.iterator* LpIteratorDecrement(std.lp.iterator* self)
 	{
-		fkp((std.lp.const_iterator*)self);
+		LpConstIteratorDec((std.lp.const_iterator*)self);
 		return self;
 	}
 
@@ -797,13 +797,13 @@ internal partial class Module1
 
 	internal static unsafe std.lq.iterator* LqIteratorIncrement(std.lq.iterator* self)
 	{
-		fks((std.lq.const_iterator*)self);
+		LqConstIteratorInc((std.lq.const_iterator*)self);
 		return self;
 	}
 
 	internal static unsafe std.lq.iterator* LqIteratorDecrement(std.lq.iterator* self)
 	{
-		fkr((std.lq.const_iterator*)self);
+		LqConstIteratorDec((std.lq.const_iterator*)self);
 		return self;
 	}
 
@@ -814,13 +814,13 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copying goes through fdv on the lt layout, so mk and lt must share their layout for this
+	/// Copying goes through LtAssign on the lt layout, so mk and lt must share their layout for this
 	/// cast to hold.
 	/// </summary>
 	[SpecialName]
 	internal static unsafe std.mk* MkCopy(std.mk* self, std.mk* other)
 	{
-		fdv((std.lt*)self, (std.lt*)other);
+		LtAssign((std.lt*)self, (std.lt*)other);
 		return self;
 	}
 
@@ -978,14 +978,14 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Runs eie on the FloorNums member inside the node value: the value starts 12 bytes into the
-	/// node, ResidentFlow 4 bytes into the value, and FloorNums 4 bytes into that.
+	/// Runs FloorNumsDestruct on the FloorNums member inside the node value: the value starts 12 bytes
+	/// into the node, ResidentFlow 4 bytes into the value, and FloorNums 4 bytes into that.
 	/// </summary>
 	internal static unsafe void QlDestroy(std.ql* self, std.qj._Node* _Ptr)
 	{
 		std.rw* ptr = (std.rw*)((int)_Ptr + 12);
 		ResidentFlow* residentFlow = (ResidentFlow*)((int)ptr + 4);
-		eie((FloorNums*)((int)residentFlow + 4));
+		FloorNumsDestruct((FloorNums*)((int)residentFlow + 4));
 	}
 
 	internal static unsafe sbyte* QnNodeIsNil(std.qn._Node* _Pnode)
@@ -1038,13 +1038,13 @@ internal partial class Module1
 
 	/// <summary>
 	/// Same shape as QlDestroy: node+12 is the value, VisitorFlow sits 4 bytes in, and its Travel
-	/// member another 4 bytes in, which ejj tears down.
+	/// member another 4 bytes in, which TravelDestruct tears down.
 	/// </summary>
 	internal static unsafe void QpDestroy(std.qp* self, std.qn._Node* _Ptr)
 	{
 		std.ry* ptr = (std.ry*)((int)_Ptr + 12);
 		VisitorFlow* visitorFlow = (VisitorFlow*)((int)ptr + 4);
-		ejj((Travel*)((int)visitorFlow + 4));
+		TravelDestruct((Travel*)((int)visitorFlow + 4));
 	}
 
 	internal static unsafe std.qr._Node** LtHead(std.lt* self)
@@ -1150,7 +1150,7 @@ internal partial class Module1
 
 	internal static unsafe std.ll.const_iterator* LlConstIteratorIncrement(std.ll.const_iterator* self)
 	{
-		fjo(self);
+		LlConstIteratorInc(self);
 		return self;
 	}
 

@@ -224,7 +224,7 @@ internal partial class Module1
 	/// <summary>
 	/// Starts the lift moving down towards floor t_floor.
 	/// </summary>
-	internal unsafe static void hjp(Lift* this_, int t_floor)
+	internal unsafe static void LiftGoDown(Lift* this_, int t_floor)
 	{
 		*(int*)((byte*)this_ + 64) = 1;
 		*(int*)((byte*)this_ + 120) = t_floor;
@@ -234,7 +234,7 @@ internal partial class Module1
 	/// <summary>
 	/// Starts the lift moving up towards floor t_floor.
 	/// </summary>
-	internal unsafe static void hjq(Lift* this_, int t_floor)
+	internal unsafe static void LiftGoUp(Lift* this_, int t_floor)
 	{
 		*(int*)((byte*)this_ + 64) = 0;
 		*(int*)((byte*)this_ + 120) = t_floor;
@@ -245,7 +245,7 @@ internal partial class Module1
 	/// Moves a moving car LiftHalfSpeed metres towards its target's level (+16 of the Floor). The
 	/// current floor follows the last level the car has reached; at the target the lift stops.
 	/// </summary>
-	internal unsafe static void hjt(Lift* this_)
+	internal unsafe static void LiftMove(Lift* this_)
 	{
 		byte* lift = (byte*)this_;
 		if (*(int*)(lift + 68) == 3)
@@ -282,7 +282,7 @@ internal partial class Module1
 	/// nearest rider stop in its direction, else the nearest rider stop, else the nearest other
 	/// floor where people wait.
 	/// </summary>
-	internal unsafe static void hju(Lift* this_)
+	internal unsafe static void LiftServeStop(Lift* this_)
 	{
 		byte* lift = (byte*)this_;
 		if (*(int*)(lift + 68) != 3)
@@ -347,7 +347,7 @@ internal partial class Module1
 	/// <summary>
 	/// Boards people from the front of a floor's queue while the lift has room.
 	/// </summary>
-	internal unsafe static void hjm(Lift* this_, std.mq* queue)
+	internal unsafe static void LiftBoard(Lift* this_, std.mq* queue)
 	{
 		std.mr* riders = (std.mr*)((byte*)this_ + 24);
 		while (*(int*)((byte*)queue + 16) != 0 && HumanVectorSize(riders) < (uint)*(int*)((byte*)this_ + 136 + 8))

@@ -15,7 +15,7 @@ internal partial class Module1
 		else
 		{
 			// fclose still runs when this check fails, so the handle is released either way.
-			if (!gks(this_))
+			if (!FileBufEndWrite(this_))
 			{
 				result = null;
 			}
@@ -26,22 +26,22 @@ internal partial class Module1
 		}
 		*(sbyte*)((byte*)this_ + 72) = 0;
 		*(sbyte*)((byte*)this_ + 65) = 0;
-		duu((std.dh*)this_);
+		StreamBufInit((std.dh*)this_);
 		*(int*)((byte*)this_ + 76) = 0;
 		*(int*)((byte*)this_ + 68) = bpa;
 		*(int*)((byte*)this_ + 60) = 0;
 		return result;
 	}
 	/// <summary>
-	/// Offset 72 is set to 1 only for _Openfl. With a null _File, the pointers stay as duu left
-	/// them.
+	/// Offset 72 is set to 1 only for _Openfl. With a null _File, the pointers stay as StreamBufInit
+	/// left them.
 	/// </summary>
 	internal unsafe static void FileBufInit(std.th* this_, _iobuf* _File, std.th._Initfl _Which)
 	{
 		int num = (_Which == std.th._Initfl._Openfl) ? 1 : 0;
 		*(sbyte*)((byte*)this_ + 72) = (sbyte)num;
 		*(sbyte*)((byte*)this_ + 65) = 0;
-		duu((std.dh*)this_);
+		StreamBufInit((std.dh*)this_);
 		if (_File != null)
 		{
 			// The get and put slot pairs (16/20, 32/36, 48/52) both point at fields inside the
@@ -118,7 +118,7 @@ internal partial class Module1
 	}
 	internal unsafe static sbyte* BufferData(std.gb* this_)
 	{
-		return glg((std.gd*)this_);
+		return StringData((std.gd*)this_);
 	}
 	/// <summary>
 	/// Uses the same slot layout as FileBufInit, with get pointers at 16, 32 and 48 and put
@@ -147,7 +147,7 @@ internal partial class Module1
 			try
 			{
 				std.ti* obj = ptr;
-				ptr2 = ((obj != null) ? gls(obj, 0u) : null);
+				ptr2 = ((obj != null) ? CodecvtConstruct(obj, 0u) : null);
 				constructed = true;
 			}
 			finally
@@ -235,7 +235,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static std.lh.iterator* FindInMapLh(std.lh* this_, std.lh.iterator* _Result, int* _Keyval)
 	{
-		std.qj._Node* pnode = gxr(this_, _Keyval);
+		std.qj._Node* pnode = LhFindNode(this_, _Keyval);
 		*(int*)_Result = 0;
 		*(int*)((byte*)_Result + 4) = (int)pnode;
 		if (this_ == null)
@@ -251,7 +251,7 @@ internal partial class Module1
 	}
 	internal unsafe static std.li.iterator* FindInMapLi(std.li* this_, std.li.iterator* _Result, int* _Keyval)
 	{
-		std.qn._Node* pnode = gxu(this_, _Keyval);
+		std.qn._Node* pnode = LiFindNode(this_, _Keyval);
 		*(int*)_Result = 0;
 		*(int*)((byte*)_Result + 4) = (int)pnode;
 		if (this_ == null)
@@ -271,7 +271,7 @@ internal partial class Module1
 	internal unsafe static std.rw* PairFlowConstruct(std.rw* this_, int* _Val1, elevasim.ResidentFlow* _Val2)
 	{
 		*(int*)this_ = *_Val1;
-		ejc((elevasim.ResidentFlow*)((byte*)this_ + 4), _Val2);
+		ResidentFlowCopy((elevasim.ResidentFlow*)((byte*)this_ + 4), _Val2);
 		return this_;
 	}
 	/// <summary>
@@ -293,7 +293,7 @@ internal partial class Module1
 	}
 	internal unsafe static std.cv* AppendChar(std.cv* this_, sbyte _Ch)
 	{
-		return dsk(this_, 1u, _Ch);
+		return StringAppend(this_, 1u, _Ch);
 	}
 	internal unsafe static int* PairKeyRw(std.rw* _Val)
 	{
@@ -311,7 +311,7 @@ internal partial class Module1
 	}
 	internal unsafe static std.lh.iterator* MapLhIteratorIncrement(std.lh.iterator* this_)
 	{
-		gym((std.lh.const_iterator*)this_);
+		LhConstIteratorInc((std.lh.const_iterator*)this_);
 		return this_;
 	}
 	internal unsafe static std.li.iterator* MapLiIteratorConstruct(std.li.iterator* this_)
@@ -322,7 +322,7 @@ internal partial class Module1
 	}
 	internal unsafe static std.li.iterator* MapLiIteratorIncrement(std.li.iterator* this_)
 	{
-		gyn((std.li.const_iterator*)this_);
+		LiConstIteratorInc((std.li.const_iterator*)this_);
 		return this_;
 	}
 	internal unsafe static uint MapLhMaxSize(std.lh* _Cont)
@@ -343,7 +343,7 @@ internal partial class Module1
 	}
 	internal unsafe static std.lh.const_iterator* MapLhConstIteratorIncrement(std.lh.const_iterator* this_)
 	{
-		gym(this_);
+		LhConstIteratorInc(this_);
 		return this_;
 	}
 	internal unsafe static std.li.const_iterator* MapLiConstIteratorConstruct(std.li.const_iterator* this_)
@@ -354,7 +354,7 @@ internal partial class Module1
 	}
 	internal unsafe static std.li.const_iterator* MapLiConstIteratorIncrement(std.li.const_iterator* this_)
 	{
-		gyn(this_);
+		LiConstIteratorInc(this_);
 		return this_;
 	}
 	internal unsafe static sbyte StreamIteratorDereference(std.tt* this_)
@@ -366,13 +366,13 @@ internal partial class Module1
 		return *(sbyte*)((byte*)this_ + 9);
 	}
 	/// <summary>
-	/// Advancing past the last character (-1 from eod), or advancing with no buffer, turns this
-	/// into an end iterator. Otherwise the next dereference fetches afresh.
+	/// Advancing past the last character (-1 from StreamBufBumpc), or advancing with no buffer, turns
+	/// this into an end iterator. Otherwise the next dereference fetches afresh.
 	/// </summary>
 	internal unsafe static std.tt* StreamIteratorIncrement(std.tt* this_)
 	{
 		uint num = (uint)(*(int*)((byte*)this_ + 4));
-		if (num != 0u && -1 != eod(num))
+		if (num != 0u && -1 != StreamBufBumpc(num))
 		{
 			*(sbyte*)((byte*)this_ + 8) = 0;
 		}
@@ -394,7 +394,7 @@ internal partial class Module1
 	internal unsafe static void StreamIteratorAdvance(std.tt* this_)
 	{
 		uint num = (uint)(*(int*)((byte*)this_ + 4));
-		if (num != 0u && -1 != eod(num))
+		if (num != 0u && -1 != StreamBufBumpc(num))
 		{
 			*(sbyte*)((byte*)this_ + 8) = 0;
 		}
@@ -415,7 +415,7 @@ internal partial class Module1
 		bool gotChar = false;
 		if (num != 0u)
 		{
-			int num2 = ejz(num);
+			int num2 = StreamBufGetc(num);
 			if (-1 != num2)
 			{
 				*(sbyte*)((byte*)this_ + 9) = (sbyte)num2;
@@ -451,7 +451,7 @@ internal partial class Module1
 			try
 			{
 				std.tv* obj = ptr;
-				ptr2 = ((obj != null) ? gzf(obj, 0u) : null);
+				ptr2 = ((obj != null) ? FacetTvConstruct(obj, 0u) : null);
 				constructed = true;
 			}
 			finally
@@ -564,7 +564,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void* HumanDelete(elevasim.Human* this_, uint c)
 	{
-		ejj((elevasim.Travel*)((byte*)this_ + 4));
+		TravelDestruct((elevasim.Travel*)((byte*)this_ + 4));
 		if ((c & 1u) != 0u)
 		{
 			delete((void*)this_);
@@ -573,7 +573,7 @@ internal partial class Module1
 	}
 	internal unsafe static void HumanDestruct(elevasim.Human* this_)
 	{
-		ejj((elevasim.Travel*)((byte*)this_ + 4));
+		TravelDestruct((elevasim.Travel*)((byte*)this_ + 4));
 	}
 	/// <summary>
 	/// Offset 116 is the current floor index, and it must be below the floor count, or the
@@ -594,11 +594,11 @@ internal partial class Module1
 		// When the target equals the current floor, both queues are served in this order.
 		if (*(int*)((byte*)this_ + 64) == 1 || *(int*)((byte*)this_ + 120) <= *(int*)((byte*)this_ + 116))
 		{
-			hjm(this_, (std.mq*)((byte*)ptr3 + 68));
+			LiftBoard(this_, (std.mq*)((byte*)ptr3 + 68));
 		}
 		if (*(int*)((byte*)this_ + 64) == 0 || *(int*)((byte*)this_ + 120) >= *(int*)((byte*)this_ + 116))
 		{
-			hjm(this_, (std.mq*)((byte*)ptr3 + 48));
+			LiftBoard(this_, (std.mq*)((byte*)ptr3 + 48));
 		}
 	}
 	/// <summary>
@@ -620,20 +620,20 @@ internal partial class Module1
 		return bra;
 	}
 	/// <summary>
-	/// With direction 1 and the target at or below the current floor, hjp handles it. Any target
-	/// above uses hjq. Any other case sets state 3 without moving.
+	/// With direction 1 and the target at or below the current floor, LiftGoDown handles it. Any
+	/// target above uses LiftGoUp. Any other case sets state 3 without moving.
 	/// </summary>
 	internal unsafe static void LiftHeadTo(elevasim.Lift* this_, int t_floor)
 	{
 		int num = *(int*)((byte*)this_ + 116);
 		if (*(int*)((byte*)this_ + 64) == 1 && t_floor <= num)
 		{
-			hjp(this_, t_floor);
+			LiftGoDown(this_, t_floor);
 			return;
 		}
 		if (t_floor > num)
 		{
-			hjq(this_, t_floor);
+			LiftGoUp(this_, t_floor);
 			return;
 		}
 		*(int*)((byte*)this_ + 68) = 3;
@@ -647,24 +647,24 @@ internal partial class Module1
 		int num = *(int*)((byte*)this_ + 116);
 		if (num > t_floor)
 		{
-			hjp(this_, t_floor);
+			LiftGoDown(this_, t_floor);
 			return;
 		}
 		if (num < t_floor)
 		{
-			hjq(this_, t_floor);
+			LiftGoUp(this_, t_floor);
 			return;
 		}
 		*(int*)((byte*)this_ + 68) = 3;
 	}
 	/// <summary>
-	/// The state is read after hjt and hju, so it reflects this tick's step. State 3 adds 0.5 to
-	/// the counter at offset 8, and any other state adds 0.5 to the counter at offset 0.
+	/// The state is read after LiftMove and LiftServeStop, so it reflects this tick's step. State 3
+	/// adds 0.5 to the counter at offset 8, and any other state adds 0.5 to the counter at offset 0.
 	/// </summary>
 	internal unsafe static void LiftTick(elevasim.Lift* this_)
 	{
-		hjt(this_);
-		hju(this_);
+		LiftMove(this_);
+		LiftServeStop(this_);
 		if (*(int*)((byte*)this_ + 68) == 3)
 		{
 			*(double*)((byte*)this_ + 8) = *(double*)((byte*)this_ + 8) + 0.5;
@@ -680,7 +680,7 @@ internal partial class Module1
 	}
 	internal unsafe static std.ld.iterator* FindInMapLd(std.ld* this_, std.ld.iterator* _Result, int* _Keyval)
 	{
-		std.nu._Node* pnode = hkf(this_, _Keyval);
+		std.nu._Node* pnode = LdFindNode(this_, _Keyval);
 		*(int*)_Result = 0;
 		*(int*)((byte*)_Result + 4) = (int)pnode;
 		if (this_ == null)
@@ -710,7 +710,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static std.lt* MapLtConstruct(std.lt* this_, std.ly* _Parg, std.sf* _Al)
 	{
-		std.qr._Node* ptr = fln(this_);
+		std.qr._Node* ptr = LtNewNode(this_);
 		*(int*)((byte*)this_ + 4) = (int)ptr;
 		*(sbyte*)((byte*)ptr + 21) = 1;
 		*(int*)((byte*)ptr + 4) = (int)ptr;
@@ -721,7 +721,7 @@ internal partial class Module1
 	}
 	internal unsafe static std.lt.iterator* MapLtLowerBound(std.lt* this_, std.lt.iterator* _Result, int* _Keyval)
 	{
-		std.qr._Node* pnode = hkm(this_, _Keyval);
+		std.qr._Node* pnode = LtLowerBoundNode(this_, _Keyval);
 		*(int*)_Result = 0;
 		*(int*)((byte*)_Result + 4) = (int)pnode;
 		if (this_ == null)
@@ -733,7 +733,7 @@ internal partial class Module1
 	}
 	internal unsafe static std.lt.iterator* MapLtUpperBound(std.lt* this_, std.lt.iterator* _Result, int* _Keyval)
 	{
-		std.qr._Node* pnode = hkn(this_, _Keyval);
+		std.qr._Node* pnode = LtUpperBoundNode(this_, _Keyval);
 		*(int*)_Result = 0;
 		*(int*)((byte*)_Result + 4) = (int)pnode;
 		if (this_ == null)
@@ -763,7 +763,7 @@ internal partial class Module1
 	}
 	internal unsafe static std.lt.iterator* MapLtIteratorIncrement(std.lt.iterator* this_)
 	{
-		hkv((std.lt.const_iterator*)this_);
+		LtConstIteratorInc((std.lt.const_iterator*)this_);
 		return this_;
 	}
 	internal unsafe static uint MapLtMaxSize(std.lt* _Cont)
@@ -773,7 +773,7 @@ internal partial class Module1
 	}
 	internal unsafe static std.lt.const_iterator* MapLtConstIteratorIncrement(std.lt.const_iterator* this_)
 	{
-		hkv(this_);
+		LtConstIteratorInc(this_);
 		return this_;
 	}
 	internal unsafe static uint AllocatorMaxSizeSf(std.sf* _Al)
@@ -795,12 +795,12 @@ internal partial class Module1
 	internal unsafe static void DistanceLd(std.ld.iterator _First, std.ld.iterator _Last, uint* _Off)
 	{
 		std.bidirectional_iterator_tag bidirectional_iterator_tag = default(std.bidirectional_iterator_tag);
-		hlp(_First, _Last, _Off, bidirectional_iterator_tag);
+		DistanceLdBidirectional(_First, _Last, _Off, bidirectional_iterator_tag);
 	}
 	internal unsafe static void DistanceLt(std.lt.iterator _First, std.lt.iterator _Last, uint* _Off)
 	{
 		std.bidirectional_iterator_tag bidirectional_iterator_tag = default(std.bidirectional_iterator_tag);
-		hlr(_First, _Last, _Off, bidirectional_iterator_tag);
+		DistanceLtBidirectional(_First, _Last, _Off, bidirectional_iterator_tag);
 	}
 	internal unsafe static std.up* PairHumanConstructRef(std.up* this_, int* _Val1, elevasim.Human** _Val2)
 	{

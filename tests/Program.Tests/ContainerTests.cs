@@ -83,7 +83,7 @@ public unsafe class ContainerTests
             {
                 // Seven board, so the second round's people wrap past the first blocks.
                 *(int*)((byte*)Module1.BuildingLift(building, 0) + 144) = 7;
-                Module1.hju(Module1.BuildingLift(building, 0));
+                Module1.LiftServeStop(Module1.BuildingLift(building, 0));
                 expected.RemoveRange(0, 7);
             }
         }

@@ -82,13 +82,13 @@ public unsafe class SimulationTests
         Module1.LiftMoveTo((Lift*)lift, 0);
         for (int tick = 0; tick < 7; tick++)
         {
-            Module1.hjt((Lift*)lift);
+            Module1.LiftMove((Lift*)lift);
         }
         Assert.Equal(1, *(int*)(lift + 116));
         Assert.Equal(2.5, *(double*)(lift + 16));
         for (int tick = 0; tick < 5; tick++)
         {
-            Module1.hjt((Lift*)lift);
+            Module1.LiftMove((Lift*)lift);
         }
         Assert.Equal(0, *(int*)(lift + 116));
         Assert.Equal(3, *(int*)(lift + 68));
