@@ -9,16 +9,6 @@ using elevasim;
 /// </summary>
 internal partial class Module1
 {
-	internal static unsafe void* @new(uint count)
-	{
-		return imq(count);
-	}
-
-	internal static unsafe void delete(void* p)
-	{
-		imp(p);
-	}
-
 	/// <summary>
 	/// The next node in key order; the head (end) follows the rightmost node. Stepping past the
 	/// end goes to the invalid-parameter handler.

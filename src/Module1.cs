@@ -1715,37 +1715,37 @@ internal unsafe partial class Module1
     public static extern HINSTANCE__* GetModuleHandleW(char* p0);
 
     /// <summary>
-    /// The two ikg overloads bind to two different exports through EntryPoint. The C# name can
-    /// change freely, but the EntryPoint string must equal the export exactly, or the first call
-    /// throws EntryPointNotFoundException.
+    /// The two ThrowModuleLoadException overloads bind to two different exports through EntryPoint.
+    /// The C# name can change freely, but the EntryPoint string must equal the export exactly, or
+    /// the first call throws EntryPointNotFoundException.
     /// </summary>
     [DllImport("msvcm80.dll", EntryPoint = "?ThrowModuleLoadException@<CrtImplementationDetails>@@YAXP$AAVString@System@@P$AAVException@3@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ikg(string p0, System.Exception p1);
+    public static extern void ThrowModuleLoadException(string p0, System.Exception p1);
 
     [DllImport("msvcm80.dll", EntryPoint = "?ThrowModuleLoadException@<CrtImplementationDetails>@@YAXP$AAVString@System@@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ikg(string p0);
+    public static extern void ThrowModuleLoadException(string p0);
 
     [DllImport("msvcm80.dll", EntryPoint = "?DoDllLanguageSupportValidation@<CrtImplementationDetails>@@YAXXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ikh();
+    public static extern void DoDllLanguageSupportValidation();
 
     [DllImport("msvcm80.dll", EntryPoint = "?ThrowNestedModuleLoadException@<CrtImplementationDetails>@@YAXP$AAVException@System@@0@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void iki(System.Exception p0, System.Exception p1);
+    public static extern void ThrowNestedModuleLoadException(System.Exception p0, System.Exception p1);
 
     [DllImport("msvcm80.dll", EntryPoint = "?RegisterModuleUninitializer@<CrtImplementationDetails>@@YAXP$AAVEventHandler@System@@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ikj(System.EventHandler p0);
+    public static extern void RegisterModuleUninitializer(System.EventHandler p0);
 
     [DllImport("MSVCR80.dll", EntryPoint = "??2@YAPAXI@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void* imq(uint p0);
+    public static extern void* @new(uint p0);
 
     [DllImport("MSVCR80.dll", EntryPoint = "??3@YAXPAX@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void imp(void* p0);
+    public static extern void delete(void* p0);
 
     /// <summary>
     /// Null is ignored. Only blocks from malloc or calloc of this same runtime DLL may be passed; a
@@ -1939,107 +1939,107 @@ internal unsafe partial class Module1
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Ios_base_dtor@ios_base@std@@CAXPAV12@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ikk(std.ios_base* p0);
+    public static extern void _Ios_base_dtor(std.ios_base* p0);
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Index_func@ios_base@std@@CAAAHXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern int* ikl();
+    public static extern int* _Index_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Sync_func@ios_base@std@@CAAA_NXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern bool* ikm();
+    public static extern bool* _Sync_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Init_cnt_func@Init@ios_base@std@@CAAAHXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern int* ikn();
+    public static extern int* _Init_cnt_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Id_cnt_func@id@locale@std@@CAAAHXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern int* iko();
+    public static extern int* _Id_cnt_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Locimp_dtor@_Locimp@locale@std@@CAXPAV123@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ikp(std.locale._Locimp* p0);
+    public static extern void _Locimp_dtor(std.locale._Locimp* p0);
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Locimp_ctor@_Locimp@locale@std@@CAXPAV123@ABV123@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ikq(std.locale._Locimp* p0, std.locale._Locimp* p1);
+    public static extern void _Locimp_ctor(std.locale._Locimp* p0, std.locale._Locimp* p1);
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Clocptr_func@_Locimp@locale@std@@CAAAPAV123@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.locale._Locimp** ikr();
+    public static extern std.locale._Locimp** _Clocptr_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Cin_func@std@@YAAAV?$basic_istream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.dc* iks();
+    public static extern std.dc* _Cin_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Wclog_func@std@@YAAAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.di* ikt();
+    public static extern std.di* _Wclog_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Id_func@?$codecvt@_WDH@std@@SAAAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.locale.id* iku();
+    public static extern std.locale.id* _Id_func_codecvt_wchar_t();
 
     /// <summary>
-    /// Each ikv call must be paired with an ikw call that has the same argument, on the same
-    /// thread.
+    /// Each _Lockit_ctor call must be paired with a _Lockit_dtor call that has the same argument,
+    /// on the same thread.
     /// </summary>
     [DllImport("msvcm80.dll", EntryPoint = "?_Lockit_ctor@_Lockit@std@@SAXH@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ikv(int p0);
+    public static extern void _Lockit_ctor(int p0);
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Lockit_dtor@_Lockit@std@@SAXH@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ikw(int p0);
+    public static extern void _Lockit_dtor(int p0);
 
     [DllImport("msvcm80.dll", EntryPoint = "?_BADOFF_func@std@@YAABJXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern int* ikx();
+    public static extern int* _BADOFF_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Wcerr_func@std@@YAAAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.di* iky();
+    public static extern std.di* _Wcerr_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Id_func@?$ctype@G@std@@SAAAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.locale.id* ikz();
+    public static extern std.locale.id* _Id_func_ctype_ushort();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Cout_func@std@@YAAAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.df* ila();
+    public static extern std.df* _Cout_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Id_func@?$ctype@_W@std@@SAAAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.locale.id* ilb();
+    public static extern std.locale.id* _Id_func_ctype_wchar_t();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Fpz_func@std@@YAAA_JXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern long* ilc();
+    public static extern long* _Fpz_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Clog_func@std@@YAAAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.df* ild();
+    public static extern std.df* _Clog_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Id_func@?$codecvt@GDH@std@@SAAAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.locale.id* ile();
+    public static extern std.locale.id* _Id_func_codecvt_ushort();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Cerr_func@std@@YAAAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.df* ilf();
+    public static extern std.df* _Cerr_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Wcin_func@std@@YAAAV?$basic_istream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.dd* ilg();
+    public static extern std.dd* _Wcin_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Id_func@?$ctype@D@std@@SAAAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.locale.id* ilh();
+    public static extern std.locale.id* _Id_func_ctype_char();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Wcout_func@std@@YAAAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.di* ili();
+    public static extern std.di* _Wcout_func();
 
     /// <summary>
     /// Like memcpy_s, but overlap is allowed. A count above p1 returns a nonzero error instead of
@@ -2198,19 +2198,19 @@ internal unsafe partial class Module1
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Addstd@ios_base@std@@SAXPAV12@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ilj(std.ios_base* p0);
+    public static extern void _Addstd(std.ios_base* p0);
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Getgloballocale@locale@std@@CAPAV_Locimp@12@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.locale._Locimp* ilk();
+    public static extern std.locale._Locimp* _Getgloballocale();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Init@locale@std@@CAPAV_Locimp@12@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.locale._Locimp* ill();
+    public static extern std.locale._Locimp* _Init();
 
     [DllImport("msvcm80.dll", EntryPoint = "?facet_Register@facet@locale@std@@CAXPAV123@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ilm(std.locale.facet* p0);
+    public static extern void facet_Register(std.locale.facet* p0);
 
     /// <summary>
     /// The return value is marshaled as one byte to match a C++ bool. The default for bool is a
@@ -2220,19 +2220,19 @@ internal unsafe partial class Module1
     [DllImport("msvcm80.dll", EntryPoint = "?_uncaught_exception_m@std@@YA_NXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    public static extern bool iln();
+    public static extern bool _uncaught_exception_m();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Locinfo_ctor@_Locinfo@std@@SAXPAV12@PBD@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ilo(std._Locinfo* p0, sbyte* p1);
+    public static extern void _Locinfo_ctor(std._Locinfo* p0, sbyte* p1);
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Locinfo_dtor@_Locinfo@std@@SAXPAV12@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ilp(std._Locinfo* p0);
+    public static extern void _Locinfo_dtor(std._Locinfo* p0);
 
     [DllImport("msvcm80.dll", EntryPoint = "?setw@std@@YA?AU?$_Smanip@H@1@H@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.gy* ilq(std.gy* p0, int p1);
+    public static extern std.gy* setw(std.gy* p0, int p1);
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Getcvt@@YA?AU_Cvtvec@@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -2263,15 +2263,15 @@ internal unsafe partial class Module1
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Makeloc@_Locimp@locale@std@@CAPAV123@ABV_Locinfo@3@HPAV123@PBV23@@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.locale._Locimp* ilr(std._Locinfo* p0, int p1, std.locale._Locimp* p2, std.locale* p3);
+    public static extern std.locale._Locimp* _Makeloc(std._Locinfo* p0, int p1, std.locale._Locimp* p2, std.locale* p3);
 
     /// <summary>
-    /// This overload shares its name with the two-argument ilo but binds to a different export. The
-    /// argument list alone decides which export runs.
+    /// This overload shares its name with the two-argument _Locinfo_ctor but binds to a different
+    /// export. The argument list alone decides which export runs.
     /// </summary>
     [DllImport("msvcm80.dll", EntryPoint = "?_Locinfo_ctor@_Locinfo@std@@SAXPAV12@HPBD@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void ilo(std._Locinfo* p0, int p1, sbyte* p2);
+    public static extern void _Locinfo_ctor(std._Locinfo* p0, int p1, sbyte* p2);
 
     /// <summary>
     /// Returns the number of whole items written. A result below p2 means an error; with p1 = 8, p2
@@ -2359,9 +2359,9 @@ internal unsafe partial class Module1
     public static extern ulong _strtoui64(sbyte* p0, sbyte** p1, int p2);
 
     /// <summary>
-    /// Binds to the CRT sqrt through EntryPoint. A negative argument yields NaN, not an exception.
+    /// A negative argument yields NaN, not an exception.
     /// </summary>
-    [DllImport("MSVCR80.dll", EntryPoint = "sqrt", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern double imz(double p0);
+    public static extern double sqrt(double p0);
 }
