@@ -28,7 +28,7 @@ internal partial class Module1
 		*(sbyte*)((byte*)this_ + 65) = 0;
 		StreamBufInit((std.dh*)this_);
 		*(int*)((byte*)this_ + 76) = 0;
-		*(int*)((byte*)this_ + 68) = bpa;
+		*(int*)((byte*)this_ + 68) = fileBufInitialState;
 		*(int*)((byte*)this_ + 60) = 0;
 		return result;
 	}
@@ -56,7 +56,7 @@ internal partial class Module1
 			*(int*)((byte*)this_ + 52) = (int)ptr2;
 		}
 		*(int*)((byte*)this_ + 76) = (int)_File;
-		*(int*)((byte*)this_ + 68) = bpa;
+		*(int*)((byte*)this_ + 68) = fileBufInitialState;
 		*(int*)((byte*)this_ + 60) = 0;
 	}
 	/// <summary>
@@ -521,38 +521,38 @@ internal partial class Module1
 		return this_;
 	}
 	/// <summary>
-	/// Keeps one running tick balance in a function-local static, bqy, so all lifts share it rather
-	/// than each keeping its own. Bit 1 of bqv guards the one-time zeroing, and the bit is cleared
-	/// again if that step does not finish, so the next call retries. Returns 1 only while the
-	/// balance is positive. For example, a balance of 2 with addticks -3 gives -1, which is clamped
-	/// to 0 and returns 0.
+	/// Keeps one running tick balance in a function-local static, tickBalance, so all lifts share it
+	/// rather than each keeping its own. Bit 1 of tickBalanceGuard guards the one-time zeroing, and
+	/// the bit is cleared again if that step does not finish, so the next call retries. Returns 1 only
+	/// while the balance is positive. For example, a balance of 2 with addticks -3 gives -1, which is
+	/// clamped to 0 and returns 0.
 	/// </summary>
 	internal unsafe static int LiftAddTicks(elevasim.Lift* this_, int addticks)
 	{
-		if ((bqv & 1u) == 0u)
+		if ((tickBalanceGuard & 1u) == 0u)
 		{
-			bqv |= 1u;
+			tickBalanceGuard |= 1u;
 			bool initialized = false;
 			try
 			{
-				bqy = 0;
+				tickBalance = 0;
 				initialized = true;
 			}
 			finally
 			{
 				if (!initialized)
 				{
-					bqv &= 4294967294u;
+					tickBalanceGuard &= 4294967294u;
 				}
 			}
 		}
-		bqy += addticks;
-		if (bqy < 0)
+		tickBalance += addticks;
+		if (tickBalance < 0)
 		{
-			bqy = 0;
+			tickBalance = 0;
 			return 0;
 		}
-		if (bqy <= 0)
+		if (tickBalance <= 0)
 		{
 			return 0;
 		}
@@ -602,22 +602,22 @@ internal partial class Module1
 		}
 	}
 	/// <summary>
-	/// The result is cached in the static bra after the first call and shared by every lift. If the
-	/// value at offset 136 is 2.0 on that first call, every later call returns 1.0 whatever lift is
-	/// passed. It is recomputed only while the cached value is 0.0.
+	/// The result is cached in the static halfSpeed after the first call and shared by every lift. If
+	/// the value at offset 136 is 2.0 on that first call, every later call returns 1.0 whatever lift
+	/// is passed. It is recomputed only while the cached value is 0.0.
 	/// </summary>
 	internal unsafe static double LiftHalfSpeed(elevasim.Lift* this_)
 	{
-		if ((bqz & 1u) == 0u)
+		if ((halfSpeedGuard & 1u) == 0u)
 		{
-			bqz |= 1u;
+			halfSpeedGuard |= 1u;
 		}
-		else if (bra != 0.0)
+		else if (halfSpeed != 0.0)
 		{
-			return bra;
+			return halfSpeed;
 		}
-		bra = *(double*)((byte*)this_ + 136) * 0.5;
-		return bra;
+		halfSpeed = *(double*)((byte*)this_ + 136) * 0.5;
+		return halfSpeed;
 	}
 	/// <summary>
 	/// With direction 1 and the target at or below the current floor, LiftGoDown handles it. Any

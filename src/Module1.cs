@@ -1550,7 +1550,7 @@ internal unsafe partial class Module1
     internal static a.dy boz;
 
     [FixedAddressValueType]
-    internal static int bpa;
+    internal static int fileBufInitialState;
 
     [FixedAddressValueType]
     internal static he bpl;
@@ -1592,19 +1592,19 @@ internal unsafe partial class Module1
     internal static sbyte* bqt;
 
     [FixedAddressValueType]
-    internal static uint bqv;
+    internal static uint tickBalanceGuard;
 
     [FixedAddressValueType]
     internal static int bqw;
 
     [FixedAddressValueType]
-    internal static int bqy;
+    internal static int tickBalance;
 
     [FixedAddressValueType]
-    internal static uint bqz;
+    internal static uint halfSpeedGuard;
 
     [FixedAddressValueType]
-    internal static double bra;
+    internal static double halfSpeed;
 
     [FixedAddressValueType]
     internal static int brb;
