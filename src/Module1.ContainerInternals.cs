@@ -104,22 +104,22 @@ internal partial class Module1
 		return (node != head && *(int*)(node + 12) == key) ? node : head;
 	}
 
-	internal static unsafe void LdConstIteratorInc(std.ld.const_iterator* self)
+	internal static unsafe void IntSetConstIteratorInc(std.IntSet.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodeNext(*(int*)((byte*)self + 4), 17);
 	}
 
-	internal static unsafe void LdConstIteratorDec(std.ld.const_iterator* self)
+	internal static unsafe void IntSetConstIteratorDec(std.IntSet.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodePrev(*(int*)((byte*)self + 4), 17);
 	}
 
-	internal static unsafe void LlConstIteratorInc(std.ll.const_iterator* self)
+	internal static unsafe void FloorMapConstIteratorInc(std.FloorMap.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodeNext(*(int*)((byte*)self + 4), 153);
 	}
 
-	internal static unsafe void LlConstIteratorDec(std.ll.const_iterator* self)
+	internal static unsafe void FloorMapConstIteratorDec(std.FloorMap.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodePrev(*(int*)((byte*)self + 4), 153);
 	}
@@ -164,50 +164,50 @@ internal partial class Module1
 		*(int*)((byte*)self + 4) = TreeNodePrev(*(int*)((byte*)self + 4), 77);
 	}
 
-	internal static unsafe void LhConstIteratorInc(std.lh.const_iterator* self)
+	internal static unsafe void ResidentFlowMapConstIteratorInc(std.ResidentFlowMap.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodeNext(*(int*)((byte*)self + 4), 49);
 	}
 
-	internal static unsafe void LiConstIteratorInc(std.li.const_iterator* self)
+	internal static unsafe void VisitorFlowMapConstIteratorInc(std.VisitorFlowMap.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodeNext(*(int*)((byte*)self + 4), 53);
 	}
 
-	internal static unsafe void LtConstIteratorInc(std.lt.const_iterator* self)
+	internal static unsafe void HumanMultimapConstIteratorInc(std.HumanMultimap.const_iterator* self)
 	{
 		*(int*)((byte*)self + 4) = TreeNodeNext(*(int*)((byte*)self + 4), 21);
 	}
 
-	internal static unsafe std.qj._Node* LhFindNode(std.lh* self, int* _Keyval)
+	internal static unsafe std.ResidentFlowMapTree._Node* ResidentFlowMapFindNode(std.ResidentFlowMap* self, int* _Keyval)
 	{
-		return (std.qj._Node*)TreeFind(*(int*)((byte*)self + 4), *_Keyval, 49);
+		return (std.ResidentFlowMapTree._Node*)TreeFind(*(int*)((byte*)self + 4), *_Keyval, 49);
 	}
 
-	internal static unsafe std.qn._Node* LiFindNode(std.li* self, int* _Keyval)
+	internal static unsafe std.VisitorFlowMapTree._Node* VisitorFlowMapFindNode(std.VisitorFlowMap* self, int* _Keyval)
 	{
-		return (std.qn._Node*)TreeFind(*(int*)((byte*)self + 4), *_Keyval, 53);
+		return (std.VisitorFlowMapTree._Node*)TreeFind(*(int*)((byte*)self + 4), *_Keyval, 53);
 	}
 
-	internal static unsafe std.nu._Node* LdFindNode(std.ld* self, int* _Keyval)
+	internal static unsafe std.IntSetTree._Node* IntSetFindNode(std.IntSet* self, int* _Keyval)
 	{
-		return (std.nu._Node*)TreeFind(*(int*)((byte*)self + 4), *_Keyval, 17);
+		return (std.IntSetTree._Node*)TreeFind(*(int*)((byte*)self + 4), *_Keyval, 17);
 	}
 
-	internal static unsafe std.qr._Node* LtLowerBoundNode(std.lt* self, int* _Keyval)
+	internal static unsafe std.HumanMultimapTree._Node* HumanMultimapLowerBoundNode(std.HumanMultimap* self, int* _Keyval)
 	{
-		return (std.qr._Node*)TreeBound(*(int*)((byte*)self + 4), *_Keyval, 21, false);
+		return (std.HumanMultimapTree._Node*)TreeBound(*(int*)((byte*)self + 4), *_Keyval, 21, false);
 	}
 
-	internal static unsafe std.qr._Node* LtUpperBoundNode(std.lt* self, int* _Keyval)
+	internal static unsafe std.HumanMultimapTree._Node* HumanMultimapUpperBoundNode(std.HumanMultimap* self, int* _Keyval)
 	{
-		return (std.qr._Node*)TreeBound(*(int*)((byte*)self + 4), *_Keyval, 21, true);
+		return (std.HumanMultimapTree._Node*)TreeBound(*(int*)((byte*)self + 4), *_Keyval, 21, true);
 	}
 
 	/// <summary>
 	/// Adds to *_Off the number of steps from _First to _Last.
 	/// </summary>
-	internal static unsafe void DistanceLdBidirectional(std.ld.iterator _First, std.ld.iterator _Last, uint* _Off, std.bidirectional_iterator_tag tag)
+	internal static unsafe void DistanceIntSetBidirectional(std.IntSet.iterator _First, std.IntSet.iterator _Last, uint* _Off, std.bidirectional_iterator_tag tag)
 	{
 		for (int node = *(int*)((byte*)&_First + 4); node != *(int*)((byte*)&_Last + 4); node = TreeNodeNext(node, 17))
 		{
@@ -215,7 +215,7 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DistanceLtBidirectional(std.lt.iterator _First, std.lt.iterator _Last, uint* _Off, std.bidirectional_iterator_tag tag)
+	internal static unsafe void DistanceHumanMultimapBidirectional(std.HumanMultimap.iterator _First, std.HumanMultimap.iterator _Last, uint* _Off, std.bidirectional_iterator_tag tag)
 	{
 		for (int node = *(int*)((byte*)&_First + 4); node != *(int*)((byte*)&_Last + 4); node = TreeNodeNext(node, 21))
 		{
@@ -224,12 +224,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// A qr node is 24 bytes: links, key +12, Human* +16, colour +20, isnil +21. The new node is
-	/// black, with no links, and not yet the head.
+	/// A HumanMultimapTree node is 24 bytes: links, key +12, Human* +16, colour +20, isnil +21. The
+	/// new node is black, with no links, and not yet the head.
 	/// </summary>
-	internal static unsafe std.qr._Node* LtNewNode(std.lt* self)
+	internal static unsafe std.HumanMultimapTree._Node* HumanMultimapNewNode(std.HumanMultimap* self)
 	{
-		std.qr._Node* node = (std.qr._Node*)@new(24u);
+		std.HumanMultimapTree._Node* node = (std.HumanMultimapTree._Node*)@new(24u);
 		*(int*)node = 0;
 		*(int*)((byte*)node + 4) = 0;
 		*(int*)((byte*)node + 8) = 0;
@@ -243,11 +243,11 @@ internal partial class Module1
 	/// tick keep the order they were scheduled in. The tree is not rebalanced; nothing reads the
 	/// colour byte.
 	/// </summary>
-	internal static unsafe std.lt.iterator* MapLtInsert(std.lt* this_, std.lt.iterator* _Result, std.up* _Val)
+	internal static unsafe std.HumanMultimap.iterator* HumanMultimapInsert(std.HumanMultimap* this_, std.HumanMultimap.iterator* _Result, std.HumanPair* _Val)
 	{
 		int head = *(int*)((byte*)this_ + 4);
 		int key = *(int*)_Val;
-		int node = (int)LtNewNode(this_);
+		int node = (int)HumanMultimapNewNode(this_);
 		*(int*)(node + 12) = key;
 		*(int*)(node + 16) = *(int*)((byte*)_Val + 4);
 		*(sbyte*)(node + 20) = 0;
@@ -276,11 +276,11 @@ internal partial class Module1
 		return _Result;
 	}
 
-	internal static unsafe void LtErase(int node)
+	internal static unsafe void HumanMultimapErase(int node)
 	{
 		while (*(sbyte*)(node + 21) == 0)
 		{
-			LtErase(*(int*)(node + 8));
+			HumanMultimapErase(*(int*)(node + 8));
 			int left = *(int*)node;
 			delete((void*)node);
 			node = left;
@@ -290,7 +290,7 @@ internal partial class Module1
 	/// <summary>
 	/// Copies the subtree at node under parent; nil links point at head.
 	/// </summary>
-	internal static unsafe int LtCopy(int node, int parent, int head)
+	internal static unsafe int HumanMultimapCopy(int node, int parent, int head)
 	{
 		if (*(sbyte*)(node + 21) != 0)
 		{
@@ -299,23 +299,23 @@ internal partial class Module1
 		int copy = (int)@new(24u);
 		memmove_s((void*)copy, 24u, (void*)node, 24u);
 		*(int*)(copy + 4) = parent;
-		*(int*)copy = LtCopy(*(int*)node, copy, head);
-		*(int*)(copy + 8) = LtCopy(*(int*)(node + 8), copy, head);
+		*(int*)copy = HumanMultimapCopy(*(int*)node, copy, head);
+		*(int*)(copy + 8) = HumanMultimapCopy(*(int*)(node + 8), copy, head);
 		return copy;
 	}
 
 	/// <summary>
 	/// Assignment: clears this tree, then copies the other one node for node.
 	/// </summary>
-	internal static unsafe void LtAssign(std.lt* self, std.lt* _Right)
+	internal static unsafe void HumanMultimapAssign(std.HumanMultimap* self, std.HumanMultimap* _Right)
 	{
 		if (self == _Right)
 		{
 			return;
 		}
 		int head = *(int*)((byte*)self + 4);
-		LtErase(*(int*)(head + 4));
-		int root = LtCopy(*(int*)(*(int*)((byte*)_Right + 4) + 4), head, head);
+		HumanMultimapErase(*(int*)(head + 4));
+		int root = HumanMultimapCopy(*(int*)(*(int*)((byte*)_Right + 4) + 4), head, head);
 		*(int*)(head + 4) = root;
 		*(int*)head = head;
 		*(int*)(head + 8) = head;
@@ -340,7 +340,7 @@ internal partial class Module1
 	/// <summary>
 	/// Lifts are 176 bytes; a Lift's destructor frees its riders' storage (HumanPile at +24).
 	/// </summary>
-	internal static unsafe void LiftDestroyRange(Lift* _First, Lift* _Last, std.nk* _Al, std._Nonscalar_ptr_iterator_tag tag)
+	internal static unsafe void LiftDestroyRange(Lift* _First, Lift* _Last, std.LiftAllocator* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 		for (byte* lift = (byte*)_First; lift != (byte*)_Last; lift += 176)
 		{
@@ -351,7 +351,7 @@ internal partial class Module1
 	/// <summary>
 	/// Frees a deque's blocks and its block map.
 	/// </summary>
-	internal static unsafe void HumanDequeDestroy(std.mq* this_)
+	internal static unsafe void HumanDequeDestroy(std.HumanDeque* this_)
 	{
 		int map = *(int*)((byte*)this_ + 4);
 		for (int i = 0; i < *(int*)((byte*)this_ + 8); i++)
@@ -366,8 +366,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void FloorDestruct(Floor* this_)
 	{
-		HumanDequeDestroy((std.mq*)((byte*)this_ + 48));
-		HumanDequeDestroy((std.mq*)((byte*)this_ + 68));
+		HumanDequeDestroy((std.HumanDeque*)((byte*)this_ + 48));
+		HumanDequeDestroy((std.HumanDeque*)((byte*)this_ + 68));
 		delete((void*)*(int*)((byte*)this_ + 88 + 4));
 		delete((void*)*(int*)((byte*)this_ + 104 + 4));
 	}
@@ -412,7 +412,7 @@ internal partial class Module1
 	/// Points the six indirect slots (+16 to +52) at the streambuf's own pointers and empties the
 	/// get and put areas.
 	/// </summary>
-	internal static unsafe void StreamBufInit(std.dh* this_)
+	internal static unsafe void StreamBufInit(std.StreamBuf* this_)
 	{
 		byte* self = (byte*)this_;
 		SetBufferPointers(this_, (sbyte**)(self + 8), (sbyte**)(self + 24), (int*)(self + 40), (sbyte**)(self + 12), (sbyte**)(self + 28), (int*)(self + 44));
@@ -427,7 +427,7 @@ internal partial class Module1
 	/// <summary>
 	/// True when there is no conversion pending: no codecvt (+60) or nothing written yet (+65).
 	/// </summary>
-	internal static unsafe bool FileBufEndWrite(std.th* this_)
+	internal static unsafe bool FileBufEndWrite(std.FileBuf* this_)
 	{
 		return *(int*)((byte*)this_ + 60) == 0 || *(sbyte*)((byte*)this_ + 65) == 0;
 	}
@@ -445,7 +445,7 @@ internal partial class Module1
 		return (sbyte*)*(int*)((byte*)this_ + 4);
 	}
 
-	internal static unsafe std.ti* CodecvtConstruct(std.ti* this_, uint _Refs)
+	internal static unsafe std.Codecvt* CodecvtConstruct(std.Codecvt* this_, uint _Refs)
 	{
 		*(int*)this_ = 0;
 		*(uint*)((byte*)this_ + 4) = _Refs;
@@ -462,7 +462,7 @@ internal partial class Module1
 	/// <summary>
 	/// Appends _Count copies of _Ch, growing the storage when the capacity is short.
 	/// </summary>
-	internal static unsafe std.cv* StringAppend(std.cv* this_, uint _Count, sbyte _Ch)
+	internal static unsafe std.String* StringAppend(std.String* this_, uint _Count, sbyte _Ch)
 	{
 		uint size = *(uint*)((byte*)this_ + 20);
 		uint capacity = *(uint*)((byte*)this_ + 24);

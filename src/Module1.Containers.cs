@@ -8,42 +8,42 @@ internal partial class Module1
 	/// Every tree node starts with three 4-byte links: left at +0, parent at +4 and right at +8.
 	/// Pointers are handled as int, so these offsets hold only for 32-bit addresses.
 	/// </summary>
-	internal static unsafe std.qr._Node** QrNodeLeft(std.qr._Node* _Pnode)
+	internal static unsafe std.HumanMultimapTree._Node** HumanMultimapTreeNodeLeft(std.HumanMultimapTree._Node* _Pnode)
 	{
-		return (std.qr._Node**)_Pnode;
+		return (std.HumanMultimapTree._Node**)_Pnode;
 	}
 
-	internal static unsafe std.qr._Node** QrNodeParent(std.qr._Node* _Pnode)
+	internal static unsafe std.HumanMultimapTree._Node** HumanMultimapTreeNodeParent(std.HumanMultimapTree._Node* _Pnode)
 	{
-		return (std.qr._Node**)((int)_Pnode + 4);
+		return (std.HumanMultimapTree._Node**)((int)_Pnode + 4);
 	}
 
-	internal static unsafe std.qr._Node** QrNodeRight(std.qr._Node* _Pnode)
+	internal static unsafe std.HumanMultimapTree._Node** HumanMultimapTreeNodeRight(std.HumanMultimapTree._Node* _Pnode)
 	{
-		return (std.qr._Node**)((int)_Pnode + 8);
+		return (std.HumanMultimapTree._Node**)((int)_Pnode + 8);
 	}
 
 	/// <summary>
 	/// The begin iterator's node is the head's left link, the leftmost node (the head itself when
 	/// the tree is empty), and its owner is the container itself.
 	/// </summary>
-	internal static unsafe std.lt.iterator* LtBegin(std.lt* self, std.lt.iterator* result)
+	internal static unsafe std.HumanMultimap.iterator* HumanMultimapBegin(std.HumanMultimap* self, std.HumanMultimap.iterator* result)
 	{
 		*(int*)((int)result + 4) = *(int*)(*(int*)((int)self + 4));
 		*(int*)result = (int)self;
 		return result;
 	}
 
-	internal static unsafe void QsDeallocate(std.qs* self, std.qr._Node* _Ptr, uint count)
+	internal static unsafe void QsDeallocate(std.qs* self, std.HumanMultimapTree._Node* _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void QtDestroy(std.qt* self, std.qr._Node** _Ptr)
+	internal static unsafe void QtDestroy(std.qt* self, std.HumanMultimapTree._Node** _Ptr)
 	{
 	}
 
-	internal static unsafe uint MtMaxSize(std.mt* self)
+	internal static unsafe uint LiftVectorMaxSize(std.LiftVector* self)
 	{
 		return 24403223U;
 	}
@@ -52,18 +52,18 @@ internal partial class Module1
 	/// Element destruction is delegated to LiftDestroyRange; the non-scalar tag selects the overload
 	/// for Lift elements.
 	/// </summary>
-	internal static unsafe void MtDestroyRange(std.mt* self, Lift* _First, Lift* _Last)
+	internal static unsafe void LiftVectorDestroyRange(std.LiftVector* self, Lift* _First, Lift* _Last)
 	{
 		std._Nonscalar_ptr_iterator_tag tag = default(std._Nonscalar_ptr_iterator_tag);
-		LiftDestroyRange(_First, _Last, (std.nk*)self, tag);
+		LiftDestroyRange(_First, _Last, (std.LiftAllocator*)self, tag);
 	}
 
-	internal static unsafe void NkDeallocate(std.nk* self, Lift* _Ptr, uint count)
+	internal static unsafe void LiftAllocatorDeallocate(std.LiftAllocator* self, Lift* _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe uint MvMaxSize(std.mv* self)
+	internal static unsafe uint FloorVectorMaxSize(std.FloorVector* self)
 	{
 		return 33554431U;
 	}
@@ -73,7 +73,7 @@ internal partial class Module1
 	/// including _Last. An empty range does nothing. _Last must be reachable in 128-byte steps from
 	/// _First, because the loop only stops on equality.
 	/// </summary>
-	internal static unsafe void MvDestroyRange(std.mv* self, Floor* _First, Floor* _Last)
+	internal static unsafe void FloorVectorDestroyRange(std.FloorVector* self, Floor* _First, Floor* _Last)
 	{
 		Floor* ptr = _First;
 		if (_First != _Last)
@@ -87,38 +87,38 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void NmDeallocate(std.nm* self, Floor* _Ptr, uint count)
+	internal static unsafe void FloorAllocatorDeallocate(std.FloorAllocator* self, Floor* _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
 	}
 
 	/// <summary>
-	/// In oo nodes the color byte is at +152 and the nil flag follows it at +153, both after the
-	/// value at +16.
+	/// In FloorMapTree nodes the color byte is at +152 and the nil flag follows it at +153, both after
+	/// the value at +16.
 	/// </summary>
-	internal static unsafe sbyte* OoNodeIsNil(std.oo._Node* _Pnode)
+	internal static unsafe sbyte* FloorMapTreeNodeIsNil(std.FloorMapTree._Node* _Pnode)
 	{
 		return (sbyte*)((int)_Pnode + 153);
 	}
 
-	internal static unsafe std.oo._Node** OoNodeLeft(std.oo._Node* _Pnode)
+	internal static unsafe std.FloorMapTree._Node** FloorMapTreeNodeLeft(std.FloorMapTree._Node* _Pnode)
 	{
-		return (std.oo._Node**)_Pnode;
+		return (std.FloorMapTree._Node**)_Pnode;
 	}
 
-	internal static unsafe std.oo._Node** OoNodeParent(std.oo._Node* _Pnode)
+	internal static unsafe std.FloorMapTree._Node** FloorMapTreeNodeParent(std.FloorMapTree._Node* _Pnode)
 	{
-		return (std.oo._Node**)((int)_Pnode + 4);
+		return (std.FloorMapTree._Node**)((int)_Pnode + 4);
 	}
 
-	internal static unsafe std.oo._Node** OoNodeRight(std.oo._Node* _Pnode)
+	internal static unsafe std.FloorMapTree._Node** FloorMapTreeNodeRight(std.FloorMapTree._Node* _Pnode)
 	{
-		return (std.oo._Node**)((int)_Pnode + 8);
+		return (std.FloorMapTree._Node**)((int)_Pnode + 8);
 	}
 
-	internal static unsafe std.mx* OoNodeValue(std.oo._Node* _Pnode)
+	internal static unsafe std.FloorPair* FloorMapTreeNodeValue(std.FloorMapTree._Node* _Pnode)
 	{
-		return (std.mx*)((int)_Pnode + 16);
+		return (std.FloorPair*)((int)_Pnode + 16);
 	}
 
 	/// <summary>
@@ -126,7 +126,7 @@ internal partial class Module1
 	/// three link slots are reused: left holds the leftmost node, parent holds the root, and right
 	/// holds the rightmost node.
 	/// </summary>
-	internal static unsafe uint LlSize(std.ll* self)
+	internal static unsafe uint FloorMapSize(std.FloorMap* self)
 	{
 		return (uint)(*(int*)((int)self + 8));
 	}
@@ -134,34 +134,33 @@ internal partial class Module1
 	/// <summary>
 	/// Reads the right-link slot (+8) of the head sentinel, which holds the tree's rightmost node.
 	/// </summary>
-	internal static unsafe std.oo._Node** LlRightmost(std.ll* self)
+	internal static unsafe std.FloorMapTree._Node** FloorMapRightmost(std.FloorMap* self)
 	{
-		return (std.oo._Node**)(*(int*)((int)self + 4) + 8);
+		return (std.FloorMapTree._Node**)(*(int*)((int)self + 4) + 8);
 	}
 
-	internal static unsafe std.qv* QvCreate(std.qv* self, std.ly* _Parg, std.op* _Al)
+	internal static unsafe std.qv* QvCreate(std.qv* self, std.IntLess* _Parg, std.FloorMapAllocator* _Al)
 	{
-		std.ly ly = *_Parg;
 		return self;
 	}
 
-	internal static unsafe int* MxFirst(std.mx* _Val)
+	internal static unsafe int* FloorPairFirst(std.FloorPair* _Val)
 	{
 		return (int*)_Val;
 	}
 
 	[SpecialName]
-	internal static unsafe std.op* OpCopy(std.op* self, std.op* other)
+	internal static unsafe std.FloorMapAllocator* FloorMapAllocatorCopy(std.FloorMapAllocator* self, std.FloorMapAllocator* other)
 	{
 		return self;
 	}
 
-	internal static unsafe void QxDeallocate(std.qx* self, std.oo._Node* _Ptr, uint count)
+	internal static unsafe void QxDeallocate(std.qx* self, std.FloorMapTree._Node* _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
 	}
 
-	internal static unsafe void QyDestroy(std.qy* self, std.oo._Node** _Ptr)
+	internal static unsafe void QyDestroy(std.qy* self, std.FloorMapTree._Node** _Ptr)
 	{
 	}
 
@@ -169,7 +168,7 @@ internal partial class Module1
 	/// Binds a node to its list. The node word is written first and the owner is set only after the
 	/// null-list check, so a null _Plist is reported before any owner is stored.
 	/// </summary>
-	internal static unsafe std.ld.const_iterator* LdConstIteratorCreate(std.ld.const_iterator* self, std.nu._Node* _Pnode, std.ld* _Plist)
+	internal static unsafe std.IntSet.const_iterator* IntSetConstIteratorCreate(std.IntSet.const_iterator* self, std.IntSetTree._Node* _Pnode, std.IntSet* _Plist)
 	{
 		*(int*)self = 0;
 		*(int*)((int)self + 4) = (int)_Pnode;
@@ -181,15 +180,15 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.ld.const_iterator* LdConstIteratorIncrement(std.ld.const_iterator* self)
+	internal static unsafe std.IntSet.const_iterator* IntSetConstIteratorIncrement(std.IntSet.const_iterator* self)
 	{
-		LdConstIteratorInc(self);
+		IntSetConstIteratorInc(self);
 		return self;
 	}
 
-	internal static unsafe std.ld.const_iterator* LdConstIteratorDecrement(std.ld.const_iterator* self)
+	internal static unsafe std.IntSet.const_iterator* IntSetConstIteratorDecrement(std.IntSet.const_iterator* self)
 	{
-		LdConstIteratorDec(self);
+		IntSetConstIteratorDec(self);
 		return self;
 	}
 
@@ -228,15 +227,14 @@ internal partial class Module1
 		return (std.ow._Node**)(*(int*)((int)self + 4) + 8);
 	}
 
-	internal static unsafe std.ra* RaCreate(std.ra* self, std.lz* _Parg, std.ox* _Al)
+	internal static unsafe std.ra* RaCreate(std.ra* self, std.StringLess* _Parg, std.ox* _Al)
 	{
-		std.lz lz = *_Parg;
 		return self;
 	}
 
-	internal static unsafe std.cv* NoFirst(std.no* _Val)
+	internal static unsafe std.String* NoFirst(std.no* _Val)
 	{
-		return (std.cv*)_Val;
+		return (std.String*)_Val;
 	}
 
 	[SpecialName]
@@ -289,15 +287,14 @@ internal partial class Module1
 		return (std.pd._Node**)(*(int*)((int)self + 4) + 8);
 	}
 
-	internal static unsafe std.rf* RfCreate(std.rf* self, std.lz* _Parg, std.pe* _Al)
+	internal static unsafe std.rf* RfCreate(std.rf* self, std.StringLess* _Parg, std.pe* _Al)
 	{
-		std.lz lz = *_Parg;
 		return self;
 	}
 
-	internal static unsafe std.cv* NpFirst(std.np* _Val)
+	internal static unsafe std.String* NpFirst(std.np* _Val)
 	{
-		return (std.cv*)_Val;
+		return (std.String*)_Val;
 	}
 
 	[SpecialName]
@@ -319,20 +316,20 @@ internal partial class Module1
 	/// The default iterator has owner 0. Every Distance and Equals check rejects a zero owner, so a
 	/// default iterator cannot be compared or measured.
 	/// </summary>
-	internal static unsafe std.ll.iterator* LlIteratorCreate(std.ll.iterator* self)
+	internal static unsafe std.FloorMap.iterator* FloorMapIteratorCreate(std.FloorMap.iterator* self)
 	{
 		*(int*)self = 0;
 		*(int*)((int)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.ll.iterator* LlIteratorIncrement(std.ll.iterator* self)
+	internal static unsafe std.FloorMap.iterator* FloorMapIteratorIncrement(std.FloorMap.iterator* self)
 	{
-		LlConstIteratorInc((std.ll.const_iterator*)self);
+		FloorMapConstIteratorInc((std.FloorMap.const_iterator*)self);
 		return self;
 	}
 
-	internal static unsafe std.ll.const_iterator* LlConstIteratorCreate(std.ll.const_iterator* self, std.oo._Node* _Pnode, std.ll* _Plist)
+	internal static unsafe std.FloorMap.const_iterator* FloorMapConstIteratorCreate(std.FloorMap.const_iterator* self, std.FloorMapTree._Node* _Pnode, std.FloorMap* _Plist)
 	{
 		*(int*)self = 0;
 		*(int*)((int)self + 4) = (int)_Pnode;
@@ -344,9 +341,9 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.ll.const_iterator* LlConstIteratorDecrement(std.ll.const_iterator* self)
+	internal static unsafe std.FloorMap.const_iterator* FloorMapConstIteratorDecrement(std.FloorMap.const_iterator* self)
 	{
-		LlConstIteratorDec(self);
+		FloorMapConstIteratorDec(self);
 		return self;
 	}
 
@@ -356,7 +353,7 @@ internal partial class Module1
 	/// so the whole difference is shifted. Example: 0x1100 - 0x1000 = 256 bytes, 256 &gt;&gt; 7 = 2
 	/// elements. The difference is signed, so a self before _Right gives a negative count.
 	/// </summary>
-	internal static unsafe int LkDistance(std.lk* self, std.mw* _Right)
+	internal static unsafe int FloorVectorIteratorDistance(std.FloorVectorIterator* self, std.FloorVectorConstIterator* _Right)
 	{
 		uint num = (uint)(*(int*)self);
 		if (num == 0U || (int)num != *(int*)_Right)
@@ -401,15 +398,14 @@ internal partial class Module1
 		return (std.pk._Node**)(*(int*)((int)self + 4) + 8);
 	}
 
-	internal static unsafe std.rk* RkCreate(std.rk* self, std.lz* _Parg, std.pl* _Al)
+	internal static unsafe std.rk* RkCreate(std.rk* self, std.StringLess* _Parg, std.pl* _Al)
 	{
-		std.lz lz = *_Parg;
 		return self;
 	}
 
-	internal static unsafe std.cv* NqFirst(std.nq* _Val)
+	internal static unsafe std.String* NqFirst(std.nq* _Val)
 	{
-		return (std.cv*)_Val;
+		return (std.String*)_Val;
 	}
 
 	[SpecialName]
@@ -462,15 +458,14 @@ internal partial class Module1
 		return (std.pr._Node**)(*(int*)((int)self + 4) + 8);
 	}
 
-	internal static unsafe std.rp* RpCreate(std.rp* self, std.lz* _Parg, std.pt* _Al)
+	internal static unsafe std.rp* RpCreate(std.rp* self, std.StringLess* _Parg, std.pt* _Al)
 	{
-		std.lz lz = *_Parg;
 		return self;
 	}
 
-	internal static unsafe std.cv* NrFirst(std.nr* _Val)
+	internal static unsafe std.String* NrFirst(std.nr* _Val)
 	{
-		return (std.cv*)_Val;
+		return (std.String*)_Val;
 	}
 
 	[SpecialName]
@@ -489,9 +484,10 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same owner check as LkDistance, with 176-byte elements. Example: a 352-byte gap / 176 = 2.
+	/// Same owner check as FloorVectorIteratorDistance, with 176-byte elements. Example: a 352-byte
+	/// gap / 176 = 2.
 	/// </summary>
-	internal static unsafe int LjDistance(std.lj* self, std.mu* _Right)
+	internal static unsafe int LiftVectorIteratorDistance(std.LiftVectorIterator* self, std.LiftVectorConstIterator* _Right)
 	{
 		uint num = (uint)(*(int*)self);
 		if (num == 0U || (int)num != *(int*)_Right)
@@ -505,7 +501,7 @@ internal partial class Module1
 	/// The pointer may equal the vector's last (+8) so that end() can be built, but it may not pass
 	/// it or fall below first (+4). A null vector fails the check before it is read.
 	/// </summary>
-	internal static unsafe std.le* LeCreate(std.le* self, int* _Ptr, std._Container_base* _Pvector)
+	internal static unsafe std.IntVectorIterator* IntVectorIteratorCreate(std.IntVectorIterator* self, int* _Ptr, std._Container_base* _Pvector)
 	{
 		*(int*)self = 0;
 		if (_Pvector == null || (uint)(*(int*)((int)_Pvector + 4)) > (uint)((int)_Ptr) || (uint)((int)_Ptr) > (uint)(*(int*)((int)_Pvector + 8)))
@@ -517,19 +513,19 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe int LeDistance(std.le* self, std.lv* _Right)
+	internal static unsafe int IntVectorIteratorDistance(std.IntVectorIterator* self, std.IntVectorConstIterator* _Right)
 	{
 		uint num = (uint)(*(int*)self);
 		if (num == 0U || (int)num != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
-		// The element size is 4 bytes, the size of the int that LeCreate's pointer addresses.
-		// Example: a 12-byte gap >> 2 = 3.
+		// The element size is 4 bytes, the size of the int that IntVectorIteratorCreate's pointer
+		// addresses. Example: a 12-byte gap >> 2 = 3.
 		return *(int*)((int)self + 4) - *(int*)((int)_Right + 4) >> 2;
 	}
 
-	internal static unsafe std.lg* LgCreate(std.lg* self, double* _Ptr, std._Container_base* _Pvector)
+	internal static unsafe std.DoubleVectorIterator* DoubleVectorIteratorCreate(std.DoubleVectorIterator* self, double* _Ptr, std._Container_base* _Pvector)
 	{
 		*(int*)self = 0;
 		if (_Pvector == null || (uint)(*(int*)((int)_Pvector + 4)) > (uint)((int)_Ptr) || (uint)((int)_Ptr) > (uint)(*(int*)((int)_Pvector + 8)))
@@ -541,15 +537,15 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe int LgDistance(std.lg* self, std.lf* _Right)
+	internal static unsafe int DoubleVectorIteratorDistance(std.DoubleVectorIterator* self, std.DoubleVectorConstIterator* _Right)
 	{
 		uint num = (uint)(*(int*)self);
 		if (num == 0U || (int)num != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
-		// The element size is 8 bytes, the size of the double that LgCreate's pointer addresses.
-		// Example: a 24-byte gap >> 3 = 3.
+		// The element size is 8 bytes, the size of the double that DoubleVectorIteratorCreate's pointer
+		// addresses. Example: a 24-byte gap >> 3 = 3.
 		return *(int*)((int)self + 4) - *(int*)((int)_Right + 4) >> 3;
 	}
 
@@ -558,7 +554,7 @@ internal partial class Module1
 	/// end is included so the end position can be built. Example: first 5 and count 3 allow 5
 	/// through 8. A null deque always fails the check.
 	/// </summary>
-	internal static unsafe std.ni* NiCreate(std.ni* self, uint _Off, std._Container_base* _Pdeque)
+	internal static unsafe std.HumanDequeIterator* HumanDequeIteratorCreate(std.HumanDequeIterator* self, uint _Off, std._Container_base* _Pdeque)
 	{
 		*(int*)self = 0;
 		bool inRange = false;
@@ -581,7 +577,7 @@ internal partial class Module1
 	/// than bytes. The unsigned subtraction wraps and the int cast turns it negative. Example: self
 	/// 3 and right 7 give 0xFFFFFFFC, which is -4.
 	/// </summary>
-	internal static unsafe int NiDistance(std.ni* self, std.nj* _Right)
+	internal static unsafe int HumanDequeIteratorDistance(std.HumanDequeIterator* self, std.HumanDequeConstIterator* _Right)
 	{
 		uint num = (uint)(*(int*)((int)self + 4));
 		if (num == 0U || (int)num != *(int*)((int)_Right + 4))
@@ -593,7 +589,7 @@ internal partial class Module1
 		return (int)((num2 <= num3) ? (num3 - num2) : (num3 - num2));
 	}
 
-	internal static unsafe std.nj* NjCreate(std.nj* self, uint _Off, std._Container_base* _Pdeque)
+	internal static unsafe std.HumanDequeConstIterator* HumanDequeConstIteratorCreate(std.HumanDequeConstIterator* self, uint _Off, std._Container_base* _Pdeque)
 	{
 		*(int*)self = 0;
 		bool inRange = false;
@@ -611,7 +607,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe std.lh.iterator* LhIteratorCreate(std.lh.iterator* self, std.qj._Node* _Pnode, std.lh* _Plist)
+	internal static unsafe std.ResidentFlowMap.iterator* ResidentFlowMapIteratorCreate(std.ResidentFlowMap.iterator* self, std.ResidentFlowMapTree._Node* _Pnode, std.ResidentFlowMap* _Plist)
 	{
 		*(int*)self = 0;
 		*(int*)((int)self + 4) = (int)_Pnode;
@@ -628,7 +624,7 @@ internal partial class Module1
 	/// same nonzero owner.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool LhConstIteratorEquals(std.lh.const_iterator* self, std.lh.const_iterator* _Right)
+	internal static unsafe bool ResidentFlowMapConstIteratorEquals(std.ResidentFlowMap.const_iterator* self, std.ResidentFlowMap.const_iterator* _Right)
 	{
 		uint num = (uint)(*(int*)self);
 		if (num == 0U || (int)num != *(int*)_Right)
@@ -639,7 +635,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool LhConstIteratorNotEquals(std.lh.const_iterator* self, std.lh.const_iterator* _Right)
+	internal static unsafe bool ResidentFlowMapConstIteratorNotEquals(std.ResidentFlowMap.const_iterator* self, std.ResidentFlowMap.const_iterator* _Right)
 	{
 		uint num = (uint)(*(int*)self);
 		if (num == 0U || (int)num != *(int*)_Right)
@@ -649,7 +645,7 @@ internal partial class Module1
 		return !(*(int*)((int)self + 4) == *(int*)((int)_Right + 4));
 	}
 
-	internal static unsafe std.li.iterator* LiIteratorCreate(std.li.iterator* self, std.qn._Node* _Pnode, std.li* _Plist)
+	internal static unsafe std.VisitorFlowMap.iterator* VisitorFlowMapIteratorCreate(std.VisitorFlowMap.iterator* self, std.VisitorFlowMapTree._Node* _Pnode, std.VisitorFlowMap* _Plist)
 	{
 		*(int*)self = 0;
 		*(int*)((int)self + 4) = (int)_Pnode;
@@ -662,7 +658,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool LiConstIteratorEquals(std.li.const_iterator* self, std.li.const_iterator* _Right)
+	internal static unsafe bool VisitorFlowMapConstIteratorEquals(std.VisitorFlowMap.const_iterator* self, std.VisitorFlowMap.const_iterator* _Right)
 	{
 		uint num = (uint)(*(int*)self);
 		if (num == 0U || (int)num != *(int*)_Right)
@@ -673,7 +669,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool LiConstIteratorNotEquals(std.li.const_iterator* self, std.li.const_iterator* _Right)
+	internal static unsafe bool VisitorFlowMapConstIteratorNotEquals(std.VisitorFlowMap.const_iterator* self, std.VisitorFlowMap.const_iterator* _Right)
 	{
 		uint num = (uint)(*(int*)self);
 		if (num == 0U || (int)num != *(int*)_Right)
@@ -814,22 +810,22 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copying goes through LtAssign on the lt layout, so mk and lt must share their layout for this
-	/// cast to hold.
+	/// Copying goes through HumanMultimapAssign on the HumanMultimap layout, so mk and HumanMultimap
+	/// must share their layout for this cast to hold.
 	/// </summary>
 	[SpecialName]
 	internal static unsafe std.mk* MkCopy(std.mk* self, std.mk* other)
 	{
-		LtAssign((std.lt*)self, (std.lt*)other);
+		HumanMultimapAssign((std.HumanMultimap*)self, (std.HumanMultimap*)other);
 		return self;
 	}
 
-	internal static unsafe std.my* LdGetAllocator(std.ld* self, std.my* result)
+	internal static unsafe std.IntAllocator* IntSetGetAllocator(std.IntSet* self, std.IntAllocator* result)
 	{
 		return result;
 	}
 
-	internal static unsafe std.ly* LdKeyComp(std.ld* self, std.ly* result)
+	internal static unsafe std.IntLess* IntSetKeyComp(std.IntSet* self, std.IntLess* result)
 	{
 		return result;
 	}
@@ -840,17 +836,17 @@ internal partial class Module1
 	/// The walk stops at the first node whose byte at offset 17 is nonzero, so the head sentinel
 	/// must carry that flag or the loop runs past the tree.
 	/// </summary>
-	internal static unsafe void LdErase(std.ld* self, std.nu._Node* _Rootnode)
+	internal static unsafe void IntSetErase(std.IntSet* self, std.IntSetTree._Node* _Rootnode)
 	{
-		std.nu._Node* ptr = _Rootnode;
+		std.IntSetTree._Node* ptr = _Rootnode;
 		if (*(sbyte*)((int)_Rootnode + 17) == 0)
 		{
 			do
 			{
-				LdErase(self, (std.nu._Node*)(*(int*)((int)ptr + 8)));
+				IntSetErase(self, (std.IntSetTree._Node*)(*(int*)((int)ptr + 8)));
 				// The left child must be read before the node is deleted; reading it afterwards
 				// would touch freed memory.
-				ptr = (std.nu._Node*)(*(int*)ptr);
+				ptr = (std.IntSetTree._Node*)(*(int*)ptr);
 				delete((void*)_Rootnode);
 				_Rootnode = ptr;
 			}
@@ -858,18 +854,17 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.ru* RuCreate(std.ru* self, std.ly* _Parg, std.my* _Al)
+	internal static unsafe std.ru* RuCreate(std.ru* self, std.IntLess* _Parg, std.IntAllocator* _Al)
 	{
-		std.ly ly = *_Parg;
 		return self;
 	}
 
-	internal static unsafe uint MyMaxSize(std.my* self)
+	internal static unsafe uint IntAllocatorMaxSize(std.IntAllocator* self)
 	{
 		return 1073741823U;
 	}
 
-	internal static unsafe void QfDestroy(std.qf* self, std.nu._Node* _Ptr)
+	internal static unsafe void QfDestroy(std.qf* self, std.IntSetTree._Node* _Ptr)
 	{
 	}
 
@@ -878,11 +873,11 @@ internal partial class Module1
 		return 536870911U;
 	}
 
-	internal static unsafe void NfDestroy(std.nf* self, Human** _Ptr)
+	internal static unsafe void HumanAllocatorDestroy(std.HumanAllocator* self, Human** _Ptr)
 	{
 	}
 
-	internal static unsafe uint NfMaxSize(std.nf* self)
+	internal static unsafe uint HumanAllocatorMaxSize(std.HumanAllocator* self)
 	{
 		return 1073741823U;
 	}
@@ -891,7 +886,7 @@ internal partial class Module1
 	/// The begin pointer is read from +4 and the end pointer from +8. A begin above the end means a
 	/// corrupt vector and calls the handler. The owner word stays zero until the check has run.
 	/// </summary>
-	internal static unsafe std.lx* MrBegin(std.mr* self, std.lx* result)
+	internal static unsafe std.HumanVectorConstIterator* HumanVectorBegin(std.HumanVector* self, std.HumanVectorConstIterator* result)
 	{
 		Human** ptr = (Human**)(*(int*)((int)self + 4));
 		*(int*)result = 0;
@@ -905,10 +900,10 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same check as MrBegin, returning the pointer at +8. Begin and end always share the owner
-	/// self, so Distance and Equals accept them together.
+	/// Same check as HumanVectorBegin, returning the pointer at +8. Begin and end always share the
+	/// owner self, so Distance and Equals accept them together.
 	/// </summary>
-	internal static unsafe std.lx* MrEnd(std.mr* self, std.lx* result)
+	internal static unsafe std.HumanVectorConstIterator* HumanVectorEnd(std.HumanVector* self, std.HumanVectorConstIterator* result)
 	{
 		Human** ptr = (Human**)(*(int*)((int)self + 8));
 		*(int*)result = 0;
@@ -921,49 +916,49 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe std.rv* RvCreate(std.rv* self, std.nf* _Al)
+	internal static unsafe std.rv* RvCreate(std.rv* self, std.HumanAllocator* _Al)
 	{
 		return self;
 	}
 
-	internal static unsafe sbyte* QjNodeIsNil(std.qj._Node* _Pnode)
+	internal static unsafe sbyte* ResidentFlowMapTreeNodeIsNil(std.ResidentFlowMapTree._Node* _Pnode)
 	{
 		return (sbyte*)((int)_Pnode + 49);
 	}
 
-	internal static unsafe std.rw* QjNodeValue(std.qj._Node* _Pnode)
+	internal static unsafe std.ResidentFlowPair* ResidentFlowMapTreeNodeValue(std.ResidentFlowMapTree._Node* _Pnode)
 	{
-		return (std.rw*)((int)_Pnode + 12);
+		return (std.ResidentFlowPair*)((int)_Pnode + 12);
 	}
 
-	internal static unsafe std.nz* LhGetAllocator(std.lh* self, std.nz* result)
+	internal static unsafe std.ResidentFlowMapAllocator* ResidentFlowMapGetAllocator(std.ResidentFlowMap* self, std.ResidentFlowMapAllocator* result)
 	{
 		return result;
 	}
 
-	internal static unsafe std.ly* LhKeyComp(std.lh* self, std.ly* result)
+	internal static unsafe std.IntLess* ResidentFlowMapKeyComp(std.ResidentFlowMap* self, std.IntLess* result)
 	{
 		return result;
 	}
 
 	/// <summary>
-	/// Same walk as LdErase, with the end flag at offset 49. Each node's value is torn down through
-	/// QlDestroy before its memory is released.
+	/// Same walk as IntSetErase, with the end flag at offset 49. Each node's value is torn down
+	/// through ResidentFlowPairAllocatorDestroy before its memory is released.
 	/// </summary>
-	internal static unsafe void LhErase(std.lh* self, std.qj._Node* _Rootnode)
+	internal static unsafe void ResidentFlowMapErase(std.ResidentFlowMap* self, std.ResidentFlowMapTree._Node* _Rootnode)
 	{
-		std.qj._Node* ptr = _Rootnode;
+		std.ResidentFlowMapTree._Node* ptr = _Rootnode;
 		if (*(sbyte*)((int)_Rootnode + 49) == 0)
 		{
-			std.lh* ptr2 = (std.lh*)((int)self + 1);
+			std.ResidentFlowMap* ptr2 = (std.ResidentFlowMap*)((int)self + 1);
 			do
 			{
-				LhErase(self, (std.qj._Node*)(*(int*)((int)ptr + 8)));
-				ptr = (std.qj._Node*)(*(int*)ptr);
-				// QlDestroy does not read its self argument, so the address one byte into self
-				// only has to be a typed pointer. The node is still live at this point, and it
-				// must be, because its value is read.
-				QlDestroy((std.ql*)ptr2, _Rootnode);
+				ResidentFlowMapErase(self, (std.ResidentFlowMapTree._Node*)(*(int*)((int)ptr + 8)));
+				ptr = (std.ResidentFlowMapTree._Node*)(*(int*)ptr);
+				// ResidentFlowPairAllocatorDestroy does not read its self argument, so the address one byte
+				// into self only has to be a typed pointer. The node is still live at this point, and it must
+				// be, because its value is read.
+				ResidentFlowPairAllocatorDestroy((std.ResidentFlowPairAllocator*)ptr2, _Rootnode);
 				delete((void*)_Rootnode);
 				_Rootnode = ptr;
 			}
@@ -971,9 +966,8 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.rx* RxCreate(std.rx* self, std.ly* _Parg, std.nz* _Al)
+	internal static unsafe std.rx* RxCreate(std.rx* self, std.IntLess* _Parg, std.ResidentFlowMapAllocator* _Al)
 	{
-		std.ly ly = *_Parg;
 		return self;
 	}
 
@@ -981,48 +975,48 @@ internal partial class Module1
 	/// Runs FloorNumsDestruct on the FloorNums member inside the node value: the value starts 12 bytes
 	/// into the node, ResidentFlow 4 bytes into the value, and FloorNums 4 bytes into that.
 	/// </summary>
-	internal static unsafe void QlDestroy(std.ql* self, std.qj._Node* _Ptr)
+	internal static unsafe void ResidentFlowPairAllocatorDestroy(std.ResidentFlowPairAllocator* self, std.ResidentFlowMapTree._Node* _Ptr)
 	{
-		std.rw* ptr = (std.rw*)((int)_Ptr + 12);
+		std.ResidentFlowPair* ptr = (std.ResidentFlowPair*)((int)_Ptr + 12);
 		ResidentFlow* residentFlow = (ResidentFlow*)((int)ptr + 4);
 		FloorNumsDestruct((FloorNums*)((int)residentFlow + 4));
 	}
 
-	internal static unsafe sbyte* QnNodeIsNil(std.qn._Node* _Pnode)
+	internal static unsafe sbyte* VisitorFlowMapTreeNodeIsNil(std.VisitorFlowMapTree._Node* _Pnode)
 	{
 		return (sbyte*)((int)_Pnode + 53);
 	}
 
-	internal static unsafe std.ry* QnNodeValue(std.qn._Node* _Pnode)
+	internal static unsafe std.VisitorFlowPair* VisitorFlowMapTreeNodeValue(std.VisitorFlowMapTree._Node* _Pnode)
 	{
-		return (std.ry*)((int)_Pnode + 12);
+		return (std.VisitorFlowPair*)((int)_Pnode + 12);
 	}
 
-	internal static unsafe std.of* LiGetAllocator(std.li* self, std.of* result)
+	internal static unsafe std.VisitorFlowMapAllocator* VisitorFlowMapGetAllocator(std.VisitorFlowMap* self, std.VisitorFlowMapAllocator* result)
 	{
 		return result;
 	}
 
-	internal static unsafe std.ly* LiKeyComp(std.li* self, std.ly* result)
+	internal static unsafe std.IntLess* VisitorFlowMapKeyComp(std.VisitorFlowMap* self, std.IntLess* result)
 	{
 		return result;
 	}
 
 	/// <summary>
-	/// Same walk as LhErase, with the end flag at offset 53 and each value torn down through
-	/// QpDestroy before the node is freed.
+	/// Same walk as ResidentFlowMapErase, with the end flag at offset 53 and each value torn down
+	/// through VisitorFlowPairAllocatorDestroy before the node is freed.
 	/// </summary>
-	internal static unsafe void LiErase(std.li* self, std.qn._Node* _Rootnode)
+	internal static unsafe void VisitorFlowMapErase(std.VisitorFlowMap* self, std.VisitorFlowMapTree._Node* _Rootnode)
 	{
-		std.qn._Node* ptr = _Rootnode;
+		std.VisitorFlowMapTree._Node* ptr = _Rootnode;
 		if (*(sbyte*)((int)_Rootnode + 53) == 0)
 		{
-			std.li* ptr2 = (std.li*)((int)self + 1);
+			std.VisitorFlowMap* ptr2 = (std.VisitorFlowMap*)((int)self + 1);
 			do
 			{
-				LiErase(self, (std.qn._Node*)(*(int*)((int)ptr + 8)));
-				ptr = (std.qn._Node*)(*(int*)ptr);
-				QpDestroy((std.qp*)ptr2, _Rootnode);
+				VisitorFlowMapErase(self, (std.VisitorFlowMapTree._Node*)(*(int*)((int)ptr + 8)));
+				ptr = (std.VisitorFlowMapTree._Node*)(*(int*)ptr);
+				VisitorFlowPairAllocatorDestroy((std.VisitorFlowPairAllocator*)ptr2, _Rootnode);
 				delete((void*)_Rootnode);
 				_Rootnode = ptr;
 			}
@@ -1030,44 +1024,43 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe std.rz* RzCreate(std.rz* self, std.ly* _Parg, std.of* _Al)
+	internal static unsafe std.rz* RzCreate(std.rz* self, std.IntLess* _Parg, std.VisitorFlowMapAllocator* _Al)
 	{
-		std.ly ly = *_Parg;
 		return self;
 	}
 
 	/// <summary>
-	/// Same shape as QlDestroy: node+12 is the value, VisitorFlow sits 4 bytes in, and its Travel
-	/// member another 4 bytes in, which TravelDestruct tears down.
+	/// Same shape as ResidentFlowPairAllocatorDestroy: node+12 is the value, VisitorFlow sits 4 bytes
+	/// in, and its Travel member another 4 bytes in, which TravelDestruct tears down.
 	/// </summary>
-	internal static unsafe void QpDestroy(std.qp* self, std.qn._Node* _Ptr)
+	internal static unsafe void VisitorFlowPairAllocatorDestroy(std.VisitorFlowPairAllocator* self, std.VisitorFlowMapTree._Node* _Ptr)
 	{
-		std.ry* ptr = (std.ry*)((int)_Ptr + 12);
+		std.VisitorFlowPair* ptr = (std.VisitorFlowPair*)((int)_Ptr + 12);
 		VisitorFlow* visitorFlow = (VisitorFlow*)((int)ptr + 4);
 		TravelDestruct((Travel*)((int)visitorFlow + 4));
 	}
 
-	internal static unsafe std.qr._Node** LtHead(std.lt* self)
+	internal static unsafe std.HumanMultimapTree._Node** HumanMultimapHead(std.HumanMultimap* self)
 	{
-		return (std.qr._Node**)(*(int*)((int)self + 4));
+		return (std.HumanMultimapTree._Node**)(*(int*)((int)self + 4));
 	}
 
-	internal static unsafe uint NkMaxSize(std.nk* self)
+	internal static unsafe uint LiftAllocatorMaxSize(std.LiftAllocator* self)
 	{
 		return 24403223U;
 	}
 
-	internal static unsafe uint NmMaxSize(std.nm* self)
+	internal static unsafe uint FloorAllocatorMaxSize(std.FloorAllocator* self)
 	{
 		return 33554431U;
 	}
 
-	internal static unsafe sbyte* OoNodeColor(std.oo._Node* _Pnode)
+	internal static unsafe sbyte* FloorMapTreeNodeColor(std.FloorMapTree._Node* _Pnode)
 	{
 		return (sbyte*)((int)_Pnode + 152);
 	}
 
-	internal static unsafe uint LlMaxSize(std.ll* self)
+	internal static unsafe uint FloorMapMaxSize(std.FloorMap* self)
 	{
 		return 31580641U;
 	}
@@ -1075,14 +1068,13 @@ internal partial class Module1
 	/// <summary>
 	/// Reads the parent slot (+4) of the head sentinel, which holds the root.
 	/// </summary>
-	internal static unsafe std.oo._Node** LlRoot(std.ll* self)
+	internal static unsafe std.FloorMapTree._Node** FloorMapRoot(std.FloorMap* self)
 	{
-		return (std.oo._Node**)(*(int*)((int)self + 4) + 4);
+		return (std.FloorMapTree._Node**)(*(int*)((int)self + 4) + 4);
 	}
 
-	internal static unsafe std.sa* SaCreate(std.sa* self, std.ly* _Parg, std.op* _Al)
+	internal static unsafe std.sa* SaCreate(std.sa* self, std.IntLess* _Parg, std.FloorMapAllocator* _Al)
 	{
-		std.ly ly = *_Parg;
 		return self;
 	}
 
@@ -1109,9 +1101,8 @@ internal partial class Module1
 		return (std.ow._Node**)(*(int*)((int)self + 4) + 4);
 	}
 
-	internal static unsafe std.sb* SbCreate(std.sb* self, std.lz* _Parg, std.ox* _Al)
+	internal static unsafe std.sb* SbCreate(std.sb* self, std.StringLess* _Parg, std.ox* _Al)
 	{
-		std.lz lz = *_Parg;
 		return self;
 	}
 
@@ -1135,26 +1126,25 @@ internal partial class Module1
 		return (std.pd._Node**)(*(int*)((int)self + 4) + 4);
 	}
 
-	internal static unsafe std.sc* ScCreate(std.sc* self, std.lz* _Parg, std.pe* _Al)
+	internal static unsafe std.sc* ScCreate(std.sc* self, std.StringLess* _Parg, std.pe* _Al)
 	{
-		std.lz lz = *_Parg;
 		return self;
 	}
 
-	internal static unsafe std.ll.const_iterator* LlConstIteratorCreate(std.ll.const_iterator* self)
+	internal static unsafe std.FloorMap.const_iterator* FloorMapConstIteratorCreate(std.FloorMap.const_iterator* self)
 	{
 		*(int*)self = 0;
 		*(int*)((int)self + 4) = 0;
 		return self;
 	}
 
-	internal static unsafe std.ll.const_iterator* LlConstIteratorIncrement(std.ll.const_iterator* self)
+	internal static unsafe std.FloorMap.const_iterator* FloorMapConstIteratorIncrement(std.FloorMap.const_iterator* self)
 	{
-		LlConstIteratorInc(self);
+		FloorMapConstIteratorInc(self);
 		return self;
 	}
 
-	internal static unsafe int MwDistance(std.mw* self, std.mw* _Right)
+	internal static unsafe int FloorVectorConstIteratorDistance(std.FloorVectorConstIterator* self, std.FloorVectorConstIterator* _Right)
 	{
 		uint num = (uint)(*(int*)self);
 		if (num == 0U || (int)num != *(int*)_Right)
@@ -1184,9 +1174,8 @@ internal partial class Module1
 		return (std.pk._Node**)(*(int*)((int)self + 4) + 4);
 	}
 
-	internal static unsafe std.sd* SdCreate(std.sd* self, std.lz* _Parg, std.pl* _Al)
+	internal static unsafe std.sd* SdCreate(std.sd* self, std.StringLess* _Parg, std.pl* _Al)
 	{
-		std.lz lz = *_Parg;
 		return self;
 	}
 
@@ -1210,13 +1199,12 @@ internal partial class Module1
 		return (std.pr._Node**)(*(int*)((int)self + 4) + 4);
 	}
 
-	internal static unsafe std.se* SeCreate(std.se* self, std.lz* _Parg, std.pt* _Al)
+	internal static unsafe std.se* SeCreate(std.se* self, std.StringLess* _Parg, std.pt* _Al)
 	{
-		std.lz lz = *_Parg;
 		return self;
 	}
 
-	internal static unsafe int LfDistance(std.lf* self, std.lf* _Right)
+	internal static unsafe int DoubleVectorConstIteratorDistance(std.DoubleVectorConstIterator* self, std.DoubleVectorConstIterator* _Right)
 	{
 		uint num = (uint)(*(int*)self);
 		if (num == 0U || (int)num != *(int*)_Right)
@@ -1226,7 +1214,7 @@ internal partial class Module1
 		return *(int*)((int)self + 4) - *(int*)((int)_Right + 4) >> 3;
 	}
 
-	internal static unsafe int LvDistance(std.lv* self, std.lv* _Right)
+	internal static unsafe int IntVectorConstIteratorDistance(std.IntVectorConstIterator* self, std.IntVectorConstIterator* _Right)
 	{
 		uint num = (uint)(*(int*)self);
 		if (num == 0U || (int)num != *(int*)_Right)

@@ -11,7 +11,7 @@ internal partial class Module1
 	/// </summary>
 	internal const int LiftCapacity = 5;
 
-	internal unsafe static uint HumanVectorSize(std.mr* this_)
+	internal unsafe static uint HumanVectorSize(std.HumanVector* this_)
 	{
 		return (uint)(*(int*)((byte*)this_ + 8) - *(int*)((byte*)this_ + 4)) >> 2;
 	}
@@ -19,7 +19,7 @@ internal partial class Module1
 	/// <summary>
 	/// The element at _Pos. Slots are 4 bytes, so they are read as int.
 	/// </summary>
-	internal unsafe static Human* HumanVectorItem(std.mr* this_, uint _Pos)
+	internal unsafe static Human* HumanVectorItem(std.HumanVector* this_, uint _Pos)
 	{
 		return (Human*)*(int*)HumanVectorAt(this_, _Pos);
 	}
@@ -27,7 +27,7 @@ internal partial class Module1
 	/// <summary>
 	/// Appends _Val, doubling the storage when it is full.
 	/// </summary>
-	internal unsafe static void HumanVectorPushBack(std.mr* this_, Human* _Val)
+	internal unsafe static void HumanVectorPushBack(std.HumanVector* this_, Human* _Val)
 	{
 		if (*(int*)((byte*)this_ + 8) == *(int*)((byte*)this_ + 12))
 		{
@@ -48,7 +48,7 @@ internal partial class Module1
 	/// <summary>
 	/// Removes the element at _Pos, keeping the order of the rest.
 	/// </summary>
-	internal unsafe static void HumanVectorErase(std.mr* this_, uint _Pos)
+	internal unsafe static void HumanVectorErase(std.HumanVector* this_, uint _Pos)
 	{
 		Human** at = HumanVectorAt(this_, _Pos);
 		HumanCopyForward(this_, (Human**)((byte*)at + 4), (Human**)*(int*)((byte*)this_ + 8), at);
@@ -60,7 +60,7 @@ internal partial class Module1
 	/// of block ((off + n) / 4) % map size, with the block map at +4, the map size at +8, off at
 	/// +12 and the size at +16. The map doubles when the people would span every block.
 	/// </summary>
-	internal unsafe static void HumanDequePushBack(std.mq* this_, Human* _Val)
+	internal unsafe static void HumanDequePushBack(std.HumanDeque* this_, Human* _Val)
 	{
 		byte* self = (byte*)this_;
 		int mapSize = *(int*)(self + 8);
@@ -89,7 +89,7 @@ internal partial class Module1
 		*(uint*)(self + 16) = size + 1u;
 	}
 
-	internal unsafe static Human* HumanDequeFront(std.mq* this_)
+	internal unsafe static Human* HumanDequeFront(std.HumanDeque* this_)
 	{
 		byte* self = (byte*)this_;
 		uint off = *(uint*)(self + 12);
@@ -101,7 +101,7 @@ internal partial class Module1
 		return (Human*)*(int*)(block + (int)(off % 4u) * 4);
 	}
 
-	internal unsafe static Human* HumanDequePopFront(std.mq* this_)
+	internal unsafe static Human* HumanDequePopFront(std.HumanDeque* this_)
 	{
 		Human* front = HumanDequeFront(this_);
 		byte* self = (byte*)this_;
@@ -126,7 +126,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static int HumanNextStop(Human* this_)
 	{
-		return *IntVectorAt((std.mp*)((byte*)this_ + 4), (uint)*(int*)((byte*)this_ + 36));
+		return *IntVectorAt((std.IntVector*)((byte*)this_ + 4), (uint)*(int*)((byte*)this_ + 36));
 	}
 
 	/// <summary>
@@ -137,9 +137,9 @@ internal partial class Module1
 	{
 		*(int*)this_ = 1;
 		*(int*)((byte*)this_ + 36) = 1;
-		int origin = *IntVectorAt((std.mp*)((byte*)this_ + 4), 0u);
+		int origin = *IntVectorAt((std.IntVector*)((byte*)this_ + 4), 0u);
 		Floor* floor = BuildingFloor(building, origin);
-		HumanDequePushBack((std.mq*)((byte*)floor + (HumanNextStop(this_) > origin ? 48 : 68)), this_);
+		HumanDequePushBack((std.HumanDeque*)((byte*)floor + (HumanNextStop(this_) > origin ? 48 : 68)), this_);
 	}
 
 	/// <summary>
@@ -187,7 +187,7 @@ internal partial class Module1
 			*(int*)(lift + 136 + 8) = LiftCapacity;
 		}
 		HumanVectorConstruct(&this_->_humans);
-		MapLtConstruct(&this_->_schedule, null, null);
+		HumanMultimapConstruct(&this_->_schedule, null, null);
 		Floor* ground = BuildingFloor(this_, 0);
 		for (int p = 0; p < people; p++)
 		{
@@ -211,10 +211,10 @@ internal partial class Module1
 			*(double*)(human + 56) = 0.0;
 			*(double*)(human + 64) = 0.0;
 			HumanVectorPushBack(&this_->_humans, (Human*)human);
-			std.up pair;
-			std.lt.iterator where;
+			std.HumanPair pair;
+			std.HumanMultimap.iterator where;
 			PairHumanConstruct(&pair, FloorRandom(ground, people * 4), (Human*)human);
-			MapLtInsert(&this_->_schedule, &where, &pair);
+			HumanMultimapInsert(&this_->_schedule, &where, &pair);
 		}
 		this_->_dump_type = DumpType.none;
 		this_->_tick = 0;
@@ -292,7 +292,7 @@ internal partial class Module1
 		Building* building = (Building*)*(int*)(lift + 72);
 		int current = *(int*)(lift + 116);
 		Floor* floor = BuildingFloor(building, current);
-		std.mr* riders = (std.mr*)(lift + 24);
+		std.HumanVector* riders = (std.HumanVector*)(lift + 24);
 		for (uint i = HumanVectorSize(riders); i-- > 0u;)
 		{
 			Human* human = HumanVectorItem(riders, i);
@@ -300,8 +300,8 @@ internal partial class Module1
 			{
 				*(int*)((byte*)human + 36) += 1;
 				*(int*)((byte*)human + 44) = 0;
-				bool cameUp = *IntVectorAt((std.mp*)((byte*)human + 4), 0u) < current;
-				HumanVectorPushBack((std.mr*)((byte*)floor + (cameUp ? 88 : 104)), human);
+				bool cameUp = *IntVectorAt((std.IntVector*)((byte*)human + 4), 0u) < current;
+				HumanVectorPushBack((std.HumanVector*)((byte*)floor + (cameUp ? 88 : 104)), human);
 				HumanVectorErase(riders, i);
 			}
 		}
@@ -347,9 +347,9 @@ internal partial class Module1
 	/// <summary>
 	/// Boards people from the front of a floor's queue while the lift has room.
 	/// </summary>
-	internal unsafe static void LiftBoard(Lift* this_, std.mq* queue)
+	internal unsafe static void LiftBoard(Lift* this_, std.HumanDeque* queue)
 	{
-		std.mr* riders = (std.mr*)((byte*)this_ + 24);
+		std.HumanVector* riders = (std.HumanVector*)((byte*)this_ + 24);
 		while (*(int*)((byte*)queue + 16) != 0 && HumanVectorSize(riders) < (uint)*(int*)((byte*)this_ + 136 + 8))
 		{
 			Human* human = HumanDequePopFront(queue);

@@ -5,9 +5,9 @@ internal partial class Module1
 	/// Otherwise it returns null. The buffer state below is reset in every case, so the object ends
 	/// up closed even on failure.
 	/// </summary>
-	internal unsafe static std.th* FileBufClose(std.th* this_)
+	internal unsafe static std.FileBuf* FileBufClose(std.FileBuf* this_)
 	{
-		std.th* result = this_;
+		std.FileBuf* result = this_;
 		if (*(int*)((byte*)this_ + 76) == 0)
 		{
 			result = null;
@@ -26,7 +26,7 @@ internal partial class Module1
 		}
 		*(sbyte*)((byte*)this_ + 72) = 0;
 		*(sbyte*)((byte*)this_ + 65) = 0;
-		StreamBufInit((std.dh*)this_);
+		StreamBufInit((std.StreamBuf*)this_);
 		*(int*)((byte*)this_ + 76) = 0;
 		*(int*)((byte*)this_ + 68) = fileBufInitialState;
 		*(int*)((byte*)this_ + 60) = 0;
@@ -36,12 +36,12 @@ internal partial class Module1
 	/// Offset 72 is set to 1 only for _Openfl. With a null _File, the pointers stay as StreamBufInit
 	/// left them.
 	/// </summary>
-	internal unsafe static void FileBufInit(std.th* this_, _iobuf* _File, std.th._Initfl _Which)
+	internal unsafe static void FileBufInit(std.FileBuf* this_, _iobuf* _File, std.FileBuf._Initfl _Which)
 	{
-		int num = (_Which == std.th._Initfl._Openfl) ? 1 : 0;
+		int num = (_Which == std.FileBuf._Initfl._Openfl) ? 1 : 0;
 		*(sbyte*)((byte*)this_ + 72) = (sbyte)num;
 		*(sbyte*)((byte*)this_ + 65) = 0;
-		StreamBufInit((std.dh*)this_);
+		StreamBufInit((std.StreamBuf*)this_);
 		if (_File != null)
 		{
 			// The get and put slot pairs (16/20, 32/36, 48/52) both point at fields inside the
@@ -62,18 +62,18 @@ internal partial class Module1
 	/// <summary>
 	/// The 64-bit position sits at offset 8 and the state at 16. Offset 0 starts at 0.
 	/// </summary>
-	internal unsafe static std.dp* FilePosConstruct(std.dp* this_, int _State, long _Fileposition)
+	internal unsafe static std.FilePos* FilePosConstruct(std.FilePos* this_, int _State, long _Fileposition)
 	{
 		*(int*)this_ = 0;
 		*(long*)((byte*)this_ + 8) = _Fileposition;
 		*(int*)((byte*)this_ + 16) = _State;
 		return this_;
 	}
-	internal unsafe static int FilePosGetState(std.dp* this_)
+	internal unsafe static int FilePosGetState(std.FilePos* this_)
 	{
 		return *(int*)((byte*)this_ + 16);
 	}
-	internal unsafe static long FilePosGetPosition(std.dp* this_)
+	internal unsafe static long FilePosGetPosition(std.FilePos* this_)
 	{
 		return *(long*)((byte*)this_ + 8);
 	}
@@ -81,19 +81,19 @@ internal partial class Module1
 	/// Returns 3, the codecvt "noconv" result. Both mid pointers are left at the start, so nothing
 	/// counts as consumed.
 	/// </summary>
-	internal unsafe static int CodecvtIn(std.ti* this_, int* _State, sbyte* _First1, sbyte* _Last1, sbyte** _Mid1, sbyte* _First2, sbyte* _Last2, sbyte** _Mid2)
+	internal unsafe static int CodecvtIn(std.Codecvt* this_, int* _State, sbyte* _First1, sbyte* _Last1, sbyte** _Mid1, sbyte* _First2, sbyte* _Last2, sbyte** _Mid2)
 	{
 		*(int*)_Mid1 = (int)(_First1);
 		*(int*)_Mid2 = (int)(_First2);
 		return 3;
 	}
-	internal unsafe static int CodecvtOut(std.ti* this_, int* _State, sbyte* _First1, sbyte* _Last1, sbyte** _Mid1, sbyte* _First2, sbyte* _Last2, sbyte** _Mid2)
+	internal unsafe static int CodecvtOut(std.Codecvt* this_, int* _State, sbyte* _First1, sbyte* _Last1, sbyte** _Mid1, sbyte* _First2, sbyte* _Last2, sbyte** _Mid2)
 	{
 		*(int*)_Mid1 = (int)(_First1);
 		*(int*)_Mid2 = (int)(_First2);
 		return 3;
 	}
-	internal unsafe static int CodecvtUnshift(std.ti* this_, int* _State, sbyte* _First2, sbyte* _Last2, sbyte** _Mid2)
+	internal unsafe static int CodecvtUnshift(std.Codecvt* this_, int* _State, sbyte* _First2, sbyte* _Last2, sbyte** _Mid2)
 	{
 		*(int*)_Mid2 = (int)(_First2);
 		return 3;
@@ -102,7 +102,7 @@ internal partial class Module1
 	/// The result is the smaller of _Count and the byte span. With 10 bytes and _Count 4, it
 	/// returns 4.
 	/// </summary>
-	internal unsafe static int CodecvtLength(std.ti* this_, int* _State, sbyte* _First1, sbyte* _Last1, uint _Count)
+	internal unsafe static int CodecvtLength(std.Codecvt* this_, int* _State, sbyte* _First1, sbyte* _Last1, uint _Count)
 	{
 		uint num = (uint)((byte*)_Last1 - (byte*)_First1);
 		uint result;
@@ -124,7 +124,7 @@ internal partial class Module1
 	/// Uses the same slot layout as FileBufInit, with get pointers at 16, 32 and 48 and put
 	/// pointers at 20, 36 and 52.
 	/// </summary>
-	internal unsafe static void SetBufferPointers(std.dh* this_, sbyte** _Gf, sbyte** _Gn, int* _Gc, sbyte** _Pf, sbyte** _Pn, int* _Pc)
+	internal unsafe static void SetBufferPointers(std.StreamBuf* this_, sbyte** _Gf, sbyte** _Gn, int* _Gc, sbyte** _Pf, sbyte** _Pn, int* _Pc)
 	{
 		*(int*)((byte*)this_ + 16) = (int)_Gf;
 		*(int*)((byte*)this_ + 20) = (int)_Pf;
@@ -141,12 +141,12 @@ internal partial class Module1
 	{
 		if (_Ppf != null && *(int*)_Ppf == 0)
 		{
-			std.ti* ptr = (std.ti*)@new(8u);
+			std.Codecvt* ptr = (std.Codecvt*)@new(8u);
 			bool constructed = false;
-			std.ti* ptr2;
+			std.Codecvt* ptr2;
 			try
 			{
-				std.ti* obj = ptr;
+				std.Codecvt* obj = ptr;
 				ptr2 = ((obj != null) ? CodecvtConstruct(obj, 0u) : null);
 				constructed = true;
 			}
@@ -161,7 +161,7 @@ internal partial class Module1
 		}
 		return 2u;
 	}
-	internal unsafe static void CodecvtInit(std.ti* this_, std._Locinfo* c)
+	internal unsafe static void CodecvtInit(std.Codecvt* this_, std._Locinfo* c)
 	{
 	}
 	internal unsafe static void ResetFlagA1()
@@ -206,7 +206,7 @@ internal partial class Module1
 	/// A null begin pointer, or an index at or past (end - begin) / 4, goes to the
 	/// invalid-parameter handler.
 	/// </summary>
-	internal unsafe static int* IntVectorAt(std.mp* _Right, uint _Pos)
+	internal unsafe static int* IntVectorAt(std.IntVector* _Right, uint _Pos)
 	{
 		uint num = (uint)(*(int*)((byte*)_Right + 4));
 		if (num == 0u || _Pos >= (uint)(*(int*)((byte*)_Right + 8) - (int)num >> 2))
@@ -218,14 +218,14 @@ internal partial class Module1
 	/// <summary>
 	/// Three null pointers make an empty vector: no storage, size 0.
 	/// </summary>
-	internal unsafe static std.ni* ConstructEmptyNi(std.ni* this_)
+	internal unsafe static std.HumanDequeIterator* ConstructEmptyHumanDequeIterator(std.HumanDequeIterator* this_)
 	{
 		*(int*)this_ = 0;
 		*(int*)((byte*)this_ + 4) = 0;
 		*(int*)((byte*)this_ + 8) = 0;
 		return this_;
 	}
-	internal unsafe static int* NodeValueQj(std.qj._Node* _Pnode)
+	internal unsafe static int* NodeValueResidentFlowMapTree(std.ResidentFlowMapTree._Node* _Pnode)
 	{
 		return (int*)((byte*)_Pnode + 12);
 	}
@@ -233,9 +233,9 @@ internal partial class Module1
 	/// The result iterator holds the container at offset 0 and the found node at offset 4. The
 	/// owner is checked for null only after the lookup.
 	/// </summary>
-	internal unsafe static std.lh.iterator* FindInMapLh(std.lh* this_, std.lh.iterator* _Result, int* _Keyval)
+	internal unsafe static std.ResidentFlowMap.iterator* FindInResidentFlowMap(std.ResidentFlowMap* this_, std.ResidentFlowMap.iterator* _Result, int* _Keyval)
 	{
-		std.qj._Node* pnode = LhFindNode(this_, _Keyval);
+		std.ResidentFlowMapTree._Node* pnode = ResidentFlowMapFindNode(this_, _Keyval);
 		*(int*)_Result = 0;
 		*(int*)((byte*)_Result + 4) = (int)pnode;
 		if (this_ == null)
@@ -245,13 +245,13 @@ internal partial class Module1
 		*(int*)_Result = (int)this_;
 		return _Result;
 	}
-	internal unsafe static int* NodeValueQn(std.qn._Node* _Pnode)
+	internal unsafe static int* NodeValueVisitorFlowMapTree(std.VisitorFlowMapTree._Node* _Pnode)
 	{
 		return (int*)((byte*)_Pnode + 12);
 	}
-	internal unsafe static std.li.iterator* FindInMapLi(std.li* this_, std.li.iterator* _Result, int* _Keyval)
+	internal unsafe static std.VisitorFlowMap.iterator* FindInVisitorFlowMap(std.VisitorFlowMap* this_, std.VisitorFlowMap.iterator* _Result, int* _Keyval)
 	{
-		std.qn._Node* pnode = LiFindNode(this_, _Keyval);
+		std.VisitorFlowMapTree._Node* pnode = VisitorFlowMapFindNode(this_, _Keyval);
 		*(int*)_Result = 0;
 		*(int*)((byte*)_Result + 4) = (int)pnode;
 		if (this_ == null)
@@ -261,14 +261,14 @@ internal partial class Module1
 		*(int*)_Result = (int)this_;
 		return _Result;
 	}
-	internal unsafe static std.nj* ConstructEmptyNj(std.nj* this_)
+	internal unsafe static std.HumanDequeConstIterator* ConstructEmptyHumanDequeConstIterator(std.HumanDequeConstIterator* this_)
 	{
 		*(int*)this_ = 0;
 		*(int*)((byte*)this_ + 4) = 0;
 		*(int*)((byte*)this_ + 8) = 0;
 		return this_;
 	}
-	internal unsafe static std.rw* PairFlowConstruct(std.rw* this_, int* _Val1, elevasim.ResidentFlow* _Val2)
+	internal unsafe static std.ResidentFlowPair* PairFlowConstruct(std.ResidentFlowPair* this_, int* _Val1, elevasim.ResidentFlow* _Val2)
 	{
 		*(int*)this_ = *_Val1;
 		ResidentFlowCopy((elevasim.ResidentFlow*)((byte*)this_ + 4), _Val2);
@@ -278,7 +278,7 @@ internal partial class Module1
 	/// A null buffer is marked as already fetched, which makes the iterator an end iterator from
 	/// the start.
 	/// </summary>
-	internal unsafe static std.tt* StreamIteratorConstruct(std.tt* this_, std.dh* _Sb)
+	internal unsafe static std.StreamIterator* StreamIteratorConstruct(std.StreamIterator* this_, std.StreamBuf* _Sb)
 	{
 		*(int*)this_ = 0;
 		*(int*)((byte*)this_ + 4) = (int)_Sb;
@@ -291,73 +291,73 @@ internal partial class Module1
 		*(int*)this_ = 0;
 		return this_;
 	}
-	internal unsafe static std.cv* AppendChar(std.cv* this_, sbyte _Ch)
+	internal unsafe static std.String* AppendChar(std.String* this_, sbyte _Ch)
 	{
 		return StringAppend(this_, 1u, _Ch);
 	}
-	internal unsafe static int* PairKeyRw(std.rw* _Val)
+	internal unsafe static int* PairKeyResidentFlowPair(std.ResidentFlowPair* _Val)
 	{
 		return (int*)_Val;
 	}
-	internal unsafe static int* PairKeyRy(std.ry* _Val)
+	internal unsafe static int* PairKeyVisitorFlowPair(std.VisitorFlowPair* _Val)
 	{
 		return (int*)_Val;
 	}
-	internal unsafe static std.lh.iterator* MapLhIteratorConstruct(std.lh.iterator* this_)
+	internal unsafe static std.ResidentFlowMap.iterator* ResidentFlowMapIteratorConstruct(std.ResidentFlowMap.iterator* this_)
 	{
 		*(int*)this_ = 0;
 		*(int*)((byte*)this_ + 4) = 0;
 		return this_;
 	}
-	internal unsafe static std.lh.iterator* MapLhIteratorIncrement(std.lh.iterator* this_)
+	internal unsafe static std.ResidentFlowMap.iterator* ResidentFlowMapIteratorIncrement(std.ResidentFlowMap.iterator* this_)
 	{
-		LhConstIteratorInc((std.lh.const_iterator*)this_);
+		ResidentFlowMapConstIteratorInc((std.ResidentFlowMap.const_iterator*)this_);
 		return this_;
 	}
-	internal unsafe static std.li.iterator* MapLiIteratorConstruct(std.li.iterator* this_)
+	internal unsafe static std.VisitorFlowMap.iterator* VisitorFlowMapIteratorConstruct(std.VisitorFlowMap.iterator* this_)
 	{
 		*(int*)this_ = 0;
 		*(int*)((byte*)this_ + 4) = 0;
 		return this_;
 	}
-	internal unsafe static std.li.iterator* MapLiIteratorIncrement(std.li.iterator* this_)
+	internal unsafe static std.VisitorFlowMap.iterator* VisitorFlowMapIteratorIncrement(std.VisitorFlowMap.iterator* this_)
 	{
-		LiConstIteratorInc((std.li.const_iterator*)this_);
+		VisitorFlowMapConstIteratorInc((std.VisitorFlowMap.const_iterator*)this_);
 		return this_;
 	}
-	internal unsafe static uint MapLhMaxSize(std.lh* _Cont)
+	internal unsafe static uint ResidentFlowMapMaxSize(std.ResidentFlowMap* _Cont)
 	{
 		// This is 4294967295 / 36, rounded down.
 		return 119304647u;
 	}
-	internal unsafe static uint MapLiMaxSize(std.li* _Cont)
+	internal unsafe static uint VisitorFlowMapMaxSize(std.VisitorFlowMap* _Cont)
 	{
 		// This is 4294967295 / 40, rounded down.
 		return 107374182u;
 	}
-	internal unsafe static std.lh.const_iterator* MapLhConstIteratorConstruct(std.lh.const_iterator* this_)
+	internal unsafe static std.ResidentFlowMap.const_iterator* ResidentFlowMapConstIteratorConstruct(std.ResidentFlowMap.const_iterator* this_)
 	{
 		*(int*)this_ = 0;
 		*(int*)((byte*)this_ + 4) = 0;
 		return this_;
 	}
-	internal unsafe static std.lh.const_iterator* MapLhConstIteratorIncrement(std.lh.const_iterator* this_)
+	internal unsafe static std.ResidentFlowMap.const_iterator* ResidentFlowMapConstIteratorIncrement(std.ResidentFlowMap.const_iterator* this_)
 	{
-		LhConstIteratorInc(this_);
+		ResidentFlowMapConstIteratorInc(this_);
 		return this_;
 	}
-	internal unsafe static std.li.const_iterator* MapLiConstIteratorConstruct(std.li.const_iterator* this_)
+	internal unsafe static std.VisitorFlowMap.const_iterator* VisitorFlowMapConstIteratorConstruct(std.VisitorFlowMap.const_iterator* this_)
 	{
 		*(int*)this_ = 0;
 		*(int*)((byte*)this_ + 4) = 0;
 		return this_;
 	}
-	internal unsafe static std.li.const_iterator* MapLiConstIteratorIncrement(std.li.const_iterator* this_)
+	internal unsafe static std.VisitorFlowMap.const_iterator* VisitorFlowMapConstIteratorIncrement(std.VisitorFlowMap.const_iterator* this_)
 	{
-		LiConstIteratorInc(this_);
+		VisitorFlowMapConstIteratorInc(this_);
 		return this_;
 	}
-	internal unsafe static sbyte StreamIteratorDereference(std.tt* this_)
+	internal unsafe static sbyte StreamIteratorDereference(std.StreamIterator* this_)
 	{
 		if (*(byte*)((byte*)this_ + 8) == 0)
 		{
@@ -369,7 +369,7 @@ internal partial class Module1
 	/// Advancing past the last character (-1 from StreamBufBumpc), or advancing with no buffer, turns
 	/// this into an end iterator. Otherwise the next dereference fetches afresh.
 	/// </summary>
-	internal unsafe static std.tt* StreamIteratorIncrement(std.tt* this_)
+	internal unsafe static std.StreamIterator* StreamIteratorIncrement(std.StreamIterator* this_)
 	{
 		uint num = (uint)(*(int*)((byte*)this_ + 4));
 		if (num != 0u && -1 != StreamBufBumpc(num))
@@ -383,15 +383,15 @@ internal partial class Module1
 		}
 		return this_;
 	}
-	internal unsafe static uint MaxSizeNz(std.nz* _Cont)
+	internal unsafe static uint MaxSizeResidentFlowMapAllocator(std.ResidentFlowMapAllocator* _Cont)
 	{
 		return 119304647u;
 	}
-	internal unsafe static uint MaxSizeOf(std.of* _Cont)
+	internal unsafe static uint MaxSizeVisitorFlowMapAllocator(std.VisitorFlowMapAllocator* _Cont)
 	{
 		return 107374182u;
 	}
-	internal unsafe static void StreamIteratorAdvance(std.tt* this_)
+	internal unsafe static void StreamIteratorAdvance(std.StreamIterator* this_)
 	{
 		uint num = (uint)(*(int*)((byte*)this_ + 4));
 		if (num != 0u && -1 != StreamBufBumpc(num))
@@ -409,7 +409,7 @@ internal partial class Module1
 	/// becomes an end iterator. The cached character at offset 9 is then left unchanged. Offset 8
 	/// is set in both cases, so the next dereference does not read again.
 	/// </summary>
-	internal unsafe static sbyte StreamIteratorPeek(std.tt* this_)
+	internal unsafe static sbyte StreamIteratorPeek(std.StreamIterator* this_)
 	{
 		uint num = (uint)(*(int*)((byte*)this_ + 4));
 		bool gotChar = false;
@@ -429,11 +429,11 @@ internal partial class Module1
 		*(sbyte*)((byte*)this_ + 8) = 1;
 		return *(sbyte*)((byte*)this_ + 9);
 	}
-	internal unsafe static bool StreamIteratorEquals(std.tt* _Left, std.tt* _Right)
+	internal unsafe static bool StreamIteratorEquals(std.StreamIterator* _Left, std.StreamIterator* _Right)
 	{
 		return StreamIteratorEqual(_Left, _Right);
 	}
-	internal unsafe static bool StreamIteratorNotEquals(std.tt* _Left, std.tt* _Right)
+	internal unsafe static bool StreamIteratorNotEquals(std.StreamIterator* _Left, std.StreamIterator* _Right)
 	{
 		return !StreamIteratorEqual(_Left, _Right);
 	}
@@ -469,7 +469,7 @@ internal partial class Module1
 	/// Each side is peeked first so its end state is current. Two iterators compare equal when both
 	/// are at end or both are not, whatever characters they hold.
 	/// </summary>
-	internal unsafe static bool StreamIteratorEqual(std.tt* this_, std.tt* _Right)
+	internal unsafe static bool StreamIteratorEqual(std.StreamIterator* this_, std.StreamIterator* _Right)
 	{
 		if (*(byte*)((byte*)this_ + 8) == 0)
 		{
@@ -582,7 +582,7 @@ internal partial class Module1
 	internal unsafe static void LiftServeFloor(elevasim.Lift* this_)
 	{
 		uint num = (uint)(*(int*)((byte*)this_ + 116));
-		std.mv* ptr = (std.mv*)(*(int*)((byte*)this_ + 72) + 72);
+		std.FloorVector* ptr = (std.FloorVector*)(*(int*)((byte*)this_ + 72) + 72);
 		uint num2 = (uint)(*(int*)((byte*)ptr + 4));
 		if (num2 == 0u || num >= (uint)(*(int*)((byte*)ptr + 8) - (int)num2 >> 7))
 		{
@@ -594,11 +594,11 @@ internal partial class Module1
 		// When the target equals the current floor, both queues are served in this order.
 		if (*(int*)((byte*)this_ + 64) == 1 || *(int*)((byte*)this_ + 120) <= *(int*)((byte*)this_ + 116))
 		{
-			LiftBoard(this_, (std.mq*)((byte*)ptr3 + 68));
+			LiftBoard(this_, (std.HumanDeque*)((byte*)ptr3 + 68));
 		}
 		if (*(int*)((byte*)this_ + 64) == 0 || *(int*)((byte*)this_ + 120) >= *(int*)((byte*)this_ + 116))
 		{
-			LiftBoard(this_, (std.mq*)((byte*)ptr3 + 48));
+			LiftBoard(this_, (std.HumanDeque*)((byte*)ptr3 + 48));
 		}
 	}
 	/// <summary>
@@ -674,13 +674,13 @@ internal partial class Module1
 			*(double*)this_ = *(double*)this_ + 0.5;
 		}
 	}
-	internal unsafe static bool MapLdEmpty(std.ld* this_)
+	internal unsafe static bool IntSetEmpty(std.IntSet* this_)
 	{
 		return *(int*)((byte*)this_ + 8) == 0;
 	}
-	internal unsafe static std.ld.iterator* FindInMapLd(std.ld* this_, std.ld.iterator* _Result, int* _Keyval)
+	internal unsafe static std.IntSet.iterator* FindInIntSet(std.IntSet* this_, std.IntSet.iterator* _Result, int* _Keyval)
 	{
-		std.nu._Node* pnode = LdFindNode(this_, _Keyval);
+		std.IntSetTree._Node* pnode = IntSetFindNode(this_, _Keyval);
 		*(int*)_Result = 0;
 		*(int*)((byte*)_Result + 4) = (int)pnode;
 		if (this_ == null)
@@ -698,7 +698,7 @@ internal partial class Module1
 		*(int*)((byte*)this_ + 8 + 4) = 0;
 		return this_;
 	}
-	internal unsafe static std.lt.iterator* MapLtIteratorConstruct(std.lt.iterator* this_)
+	internal unsafe static std.HumanMultimap.iterator* HumanMultimapIteratorConstruct(std.HumanMultimap.iterator* this_)
 	{
 		*(int*)this_ = 0;
 		*(int*)((byte*)this_ + 4) = 0;
@@ -708,9 +708,9 @@ internal partial class Module1
 	/// All three links of the new head node point back to itself, and the flag at offset 21 marks
 	/// it as the head, so an empty tree with size 0 needs no other special case.
 	/// </summary>
-	internal unsafe static std.lt* MapLtConstruct(std.lt* this_, std.ly* _Parg, std.sf* _Al)
+	internal unsafe static std.HumanMultimap* HumanMultimapConstruct(std.HumanMultimap* this_, std.IntLess* _Parg, std.HumanMultimapAllocator* _Al)
 	{
-		std.qr._Node* ptr = LtNewNode(this_);
+		std.HumanMultimapTree._Node* ptr = HumanMultimapNewNode(this_);
 		*(int*)((byte*)this_ + 4) = (int)ptr;
 		*(sbyte*)((byte*)ptr + 21) = 1;
 		*(int*)((byte*)ptr + 4) = (int)ptr;
@@ -719,9 +719,9 @@ internal partial class Module1
 		*(int*)((byte*)this_ + 8) = 0;
 		return this_;
 	}
-	internal unsafe static std.lt.iterator* MapLtLowerBound(std.lt* this_, std.lt.iterator* _Result, int* _Keyval)
+	internal unsafe static std.HumanMultimap.iterator* HumanMultimapLowerBound(std.HumanMultimap* this_, std.HumanMultimap.iterator* _Result, int* _Keyval)
 	{
-		std.qr._Node* pnode = LtLowerBoundNode(this_, _Keyval);
+		std.HumanMultimapTree._Node* pnode = HumanMultimapLowerBoundNode(this_, _Keyval);
 		*(int*)_Result = 0;
 		*(int*)((byte*)_Result + 4) = (int)pnode;
 		if (this_ == null)
@@ -731,9 +731,9 @@ internal partial class Module1
 		*(int*)_Result = (int)this_;
 		return _Result;
 	}
-	internal unsafe static std.lt.iterator* MapLtUpperBound(std.lt* this_, std.lt.iterator* _Result, int* _Keyval)
+	internal unsafe static std.HumanMultimap.iterator* HumanMultimapUpperBound(std.HumanMultimap* this_, std.HumanMultimap.iterator* _Result, int* _Keyval)
 	{
-		std.qr._Node* pnode = LtUpperBoundNode(this_, _Keyval);
+		std.HumanMultimapTree._Node* pnode = HumanMultimapUpperBoundNode(this_, _Keyval);
 		*(int*)_Result = 0;
 		*(int*)((byte*)_Result + 4) = (int)pnode;
 		if (this_ == null)
@@ -743,66 +743,66 @@ internal partial class Module1
 		*(int*)_Result = (int)this_;
 		return _Result;
 	}
-	internal unsafe static std.sf* AllocatorConstructSf(std.sf* this_)
+	internal unsafe static std.HumanMultimapAllocator* AllocatorConstructHumanMultimapAllocator(std.HumanMultimapAllocator* this_)
 	{
 		return this_;
 	}
-	internal unsafe static std.lt.const_iterator* MapLtConstIteratorConstruct(std.lt.const_iterator* this_)
+	internal unsafe static std.HumanMultimap.const_iterator* HumanMultimapConstIteratorConstruct(std.HumanMultimap.const_iterator* this_)
 	{
 		*(int*)this_ = 0;
 		*(int*)((byte*)this_ + 4) = 0;
 		return this_;
 	}
-	internal unsafe static int* NodeValueQr(std.qr._Node* _Pnode)
+	internal unsafe static int* NodeValueHumanMultimapTree(std.HumanMultimapTree._Node* _Pnode)
 	{
 		return (int*)((byte*)_Pnode + 12);
 	}
-	internal unsafe static int* PairKeySw(std.sw* _Val)
+	internal unsafe static int* PairKeyHumanMultimapValue(std.HumanMultimapValue* _Val)
 	{
 		return (int*)_Val;
 	}
-	internal unsafe static std.lt.iterator* MapLtIteratorIncrement(std.lt.iterator* this_)
+	internal unsafe static std.HumanMultimap.iterator* HumanMultimapIteratorIncrement(std.HumanMultimap.iterator* this_)
 	{
-		LtConstIteratorInc((std.lt.const_iterator*)this_);
+		HumanMultimapConstIteratorInc((std.HumanMultimap.const_iterator*)this_);
 		return this_;
 	}
-	internal unsafe static uint MapLtMaxSize(std.lt* _Cont)
+	internal unsafe static uint HumanMultimapMaxSize(std.HumanMultimap* _Cont)
 	{
 		// This is 4294967295 / 8, rounded down.
 		return 536870911u;
 	}
-	internal unsafe static std.lt.const_iterator* MapLtConstIteratorIncrement(std.lt.const_iterator* this_)
+	internal unsafe static std.HumanMultimap.const_iterator* HumanMultimapConstIteratorIncrement(std.HumanMultimap.const_iterator* this_)
 	{
-		LtConstIteratorInc(this_);
+		HumanMultimapConstIteratorInc(this_);
 		return this_;
 	}
-	internal unsafe static uint AllocatorMaxSizeSf(std.sf* _Al)
+	internal unsafe static uint AllocatorMaxSizeHumanMultimapAllocator(std.HumanMultimapAllocator* _Al)
 	{
 		return 536870911u;
 	}
-	internal unsafe static std.up* PairHumanConstruct(std.up* this_, int _Val1, elevasim.Human* _Val2)
+	internal unsafe static std.HumanPair* PairHumanConstruct(std.HumanPair* this_, int _Val1, elevasim.Human* _Val2)
 	{
 		*(int*)this_ = _Val1;
 		*(int*)((byte*)this_ + 4) = (int)_Val2;
 		return this_;
 	}
-	internal unsafe static std.sw* PairHumanCopy(std.sw* this_, std.up* _Right)
+	internal unsafe static std.HumanMultimapValue* PairHumanCopy(std.HumanMultimapValue* this_, std.HumanPair* _Right)
 	{
 		*(int*)this_ = *(int*)_Right;
 		*(int*)((byte*)this_ + 4) = *(int*)((byte*)_Right + 4);
 		return this_;
 	}
-	internal unsafe static void DistanceLd(std.ld.iterator _First, std.ld.iterator _Last, uint* _Off)
+	internal unsafe static void DistanceIntSet(std.IntSet.iterator _First, std.IntSet.iterator _Last, uint* _Off)
 	{
 		std.bidirectional_iterator_tag bidirectional_iterator_tag = default(std.bidirectional_iterator_tag);
-		DistanceLdBidirectional(_First, _Last, _Off, bidirectional_iterator_tag);
+		DistanceIntSetBidirectional(_First, _Last, _Off, bidirectional_iterator_tag);
 	}
-	internal unsafe static void DistanceLt(std.lt.iterator _First, std.lt.iterator _Last, uint* _Off)
+	internal unsafe static void DistanceHumanMultimap(std.HumanMultimap.iterator _First, std.HumanMultimap.iterator _Last, uint* _Off)
 	{
 		std.bidirectional_iterator_tag bidirectional_iterator_tag = default(std.bidirectional_iterator_tag);
-		DistanceLtBidirectional(_First, _Last, _Off, bidirectional_iterator_tag);
+		DistanceHumanMultimapBidirectional(_First, _Last, _Off, bidirectional_iterator_tag);
 	}
-	internal unsafe static std.up* PairHumanConstructRef(std.up* this_, int* _Val1, elevasim.Human** _Val2)
+	internal unsafe static std.HumanPair* PairHumanConstructRef(std.HumanPair* this_, int* _Val1, elevasim.Human** _Val2)
 	{
 		*(int*)this_ = *_Val1;
 		*(int*)((byte*)this_ + 4) = *(int*)_Val2;
@@ -820,11 +820,11 @@ internal partial class Module1
 	{
 		bpz = null;
 	}
-	internal unsafe static std.bidirectional_iterator_tag* IteratorCategoryLd(std.bidirectional_iterator_tag* this_, std.ld.iterator* _Iter)
+	internal unsafe static std.bidirectional_iterator_tag* IteratorCategoryIntSet(std.bidirectional_iterator_tag* this_, std.IntSet.iterator* _Iter)
 	{
 		return this_;
 	}
-	internal unsafe static std.bidirectional_iterator_tag* IteratorCategoryLt(std.bidirectional_iterator_tag* this_, std.lt.iterator* _Iter)
+	internal unsafe static std.bidirectional_iterator_tag* IteratorCategoryHumanMultimap(std.bidirectional_iterator_tag* this_, std.HumanMultimap.iterator* _Iter)
 	{
 		return this_;
 	}
@@ -886,14 +886,14 @@ internal partial class Module1
 		*(int*)((byte*)this_ + 12) = 0;
 		return this_;
 	}
-	internal unsafe static std.mr* HumanVectorConstruct(std.mr* this_)
+	internal unsafe static std.HumanVector* HumanVectorConstruct(std.HumanVector* this_)
 	{
 		*(int*)((byte*)this_ + 4) = 0;
 		*(int*)((byte*)this_ + 8) = 0;
 		*(int*)((byte*)this_ + 12) = 0;
 		return this_;
 	}
-	internal unsafe static elevasim.Human** HumanVectorAt(std.mr* _Right, uint _Pos)
+	internal unsafe static elevasim.Human** HumanVectorAt(std.HumanVector* _Right, uint _Pos)
 	{
 		uint num = (uint)(*(int*)((byte*)_Right + 4));
 		if (num == 0u || _Pos >= (uint)(*(int*)((byte*)_Right + 8) - (int)num >> 2))
@@ -906,7 +906,7 @@ internal partial class Module1
 	/// Does nothing on an empty or unallocated vector. Otherwise it drops the last 4-byte slot
 	/// without touching what it pointed to.
 	/// </summary>
-	internal unsafe static void HumanVectorPopBack(std.mr* this_)
+	internal unsafe static void HumanVectorPopBack(std.HumanVector* this_)
 	{
 		uint num = (uint)(*(int*)((byte*)this_ + 4));
 		if (num != 0u && (*(int*)((byte*)this_ + 8) - (int)num >> 2) != 0)
@@ -917,7 +917,7 @@ internal partial class Module1
 	/// <summary>
 	/// An unallocated vector (null begin) also counts as empty.
 	/// </summary>
-	internal unsafe static bool HumanVectorEmpty(std.mr* this_)
+	internal unsafe static bool HumanVectorEmpty(std.HumanVector* this_)
 	{
 		uint num = (uint)(*(int*)((byte*)this_ + 4));
 		return (num == 0u || *(int*)((byte*)this_ + 8) - (int)num >> 2 == 0) ? true : false;
@@ -925,7 +925,7 @@ internal partial class Module1
 	/// <summary>
 	/// Writes _Count copies and returns _Ptr plus _Count slots. A count of 0 writes nothing.
 	/// </summary>
-	internal unsafe static elevasim.Human** HumanFillN(std.mr* _Al, elevasim.Human** _Ptr, uint _Count, elevasim.Human** _Val)
+	internal unsafe static elevasim.Human** HumanFillN(std.HumanVector* _Al, elevasim.Human** _Ptr, uint _Count, elevasim.Human** _Val)
 	{
 		elevasim.Human** ptr = _Ptr;
 		uint num = _Count;
@@ -945,7 +945,7 @@ internal partial class Module1
 	/// Both iterators must share one non-null owner at offset 0. The byte gap divided by 4 is the
 	/// element count, so 12 bytes gives 3.
 	/// </summary>
-	internal unsafe static int IteratorDifferenceLs(std.ls* this_, std.lx* _Right)
+	internal unsafe static int IteratorDifferenceHumanVectorIterator(std.HumanVectorIterator* this_, std.HumanVectorConstIterator* _Right)
 	{
 		if ((uint)(*(int*)this_) == 0u || (int)(uint)(*(int*)this_) != *(int*)_Right)
 		{
@@ -953,7 +953,7 @@ internal partial class Module1
 		}
 		return *(int*)((byte*)this_ + 4) - *(int*)((byte*)_Right + 4) >> 2;
 	}
-	internal unsafe static int IteratorDifferenceLx(std.lx* this_, std.lx* _Right)
+	internal unsafe static int IteratorDifferenceHumanVectorConstIterator(std.HumanVectorConstIterator* this_, std.HumanVectorConstIterator* _Right)
 	{
 		if ((uint)(*(int*)this_) == 0u || (int)(uint)(*(int*)this_) != *(int*)_Right)
 		{
@@ -961,7 +961,7 @@ internal partial class Module1
 		}
 		return *(int*)((byte*)this_ + 4) - *(int*)((byte*)_Right + 4) >> 2;
 	}
-	internal unsafe static void HumanFillNChecked(elevasim.Human** _First, uint _Count, elevasim.Human** _Val, std.nf* _Al)
+	internal unsafe static void HumanFillNChecked(elevasim.Human** _First, uint _Count, elevasim.Human** _Val, std.HumanAllocator* _Al)
 	{
 		elevasim.Human** ptr = _First;
 		uint num = _Count;
@@ -980,7 +980,7 @@ internal partial class Module1
 	/// memmove_s allows the source and destination to overlap. Three elements move 12 bytes, and
 	/// the return is _Ptr + 12 bytes.
 	/// </summary>
-	internal unsafe static elevasim.Human** HumanCopyForward(std.mr* _Al, elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Ptr)
+	internal unsafe static elevasim.Human** HumanCopyForward(std.HumanVector* _Al, elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Ptr)
 	{
 		uint num = (uint)((byte*)_Last - (byte*)_First) >> 2;
 		int num2 = (int)num * 4;
@@ -1021,7 +1021,7 @@ internal partial class Module1
 	{
 		agz = null;
 	}
-	internal unsafe static void HumanFillNTagged(elevasim.Human** _First, uint _Count, elevasim.Human** _Val, std.nf* _Al, std._Scalar_ptr_iterator_tag _PtrCat, std._Range_checked_iterator_tag _RangeCheck)
+	internal unsafe static void HumanFillNTagged(elevasim.Human** _First, uint _Count, elevasim.Human** _Val, std.HumanAllocator* _Al, std._Scalar_ptr_iterator_tag _PtrCat, std._Range_checked_iterator_tag _RangeCheck)
 	{
 		elevasim.Human** ptr = _First;
 		uint num = _Count;
@@ -1036,7 +1036,7 @@ internal partial class Module1
 			while (num > 0U);
 		}
 	}
-	internal unsafe static elevasim.Human** HumanUninitializedCopy(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Dest, std.nf* _Al)
+	internal unsafe static elevasim.Human** HumanUninitializedCopy(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Dest, std.HumanAllocator* _Al)
 	{
 		uint num = (uint)((byte*)_Last - (byte*)_First) >> 2;
 		int num2 = (int)num * 4;
@@ -1084,7 +1084,7 @@ internal partial class Module1
 			while (num > 0U);
 		}
 	}
-	internal unsafe static elevasim.Human** HumanUninitializedMove(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Dest, std.nf* _Al, std._Undefined_move_tag _MoveCat, std._Range_checked_iterator_tag _RangeCheck)
+	internal unsafe static elevasim.Human** HumanUninitializedMove(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Dest, std.HumanAllocator* _Al, std._Undefined_move_tag _MoveCat, std._Range_checked_iterator_tag _RangeCheck)
 	{
 		uint num = (uint)((byte*)_Last - (byte*)_First) >> 2;
 		int num2 = (int)num * 4;

@@ -178,7 +178,7 @@ internal unsafe partial class Module1
     internal static _s__RTTICompleteObjectLocator aaa;
 
     [FixedAddressValueType]
-    internal static std.df* aab;
+    internal static std.Ostream* aab;
 
     [FixedAddressValueType]
     internal static dt aad;
@@ -394,7 +394,7 @@ internal unsafe partial class Module1
     internal static ei aeg;
 
     [FixedAddressValueType]
-    internal static std.di* aeh;
+    internal static std.Wostream* aeh;
 
     [FixedAddressValueType]
     internal static du aej;
@@ -448,7 +448,7 @@ internal unsafe partial class Module1
     internal static dt afn;
 
     [FixedAddressValueType]
-    internal static std.dd* afp;
+    internal static std.Wistream* afp;
 
     [FixedAddressValueType]
     internal static a.v afr;
@@ -598,7 +598,7 @@ internal unsafe partial class Module1
     internal static _s__RTTIBaseClassDescriptor2 aiw;
 
     [FixedAddressValueType]
-    internal static std.dc* aiy;
+    internal static std.Istream* aiy;
 
     [FixedAddressValueType]
     internal static dt aja;
@@ -628,7 +628,7 @@ internal unsafe partial class Module1
     internal static _s__RTTIBaseClassDescriptor2 ajm;
 
     [FixedAddressValueType]
-    internal static std.df* ajn;
+    internal static std.Ostream* ajn;
 
     [FixedAddressValueType]
     internal static _s__RTTICompleteObjectLocator ajp;
@@ -934,7 +934,7 @@ internal unsafe partial class Module1
     internal static int* arw;
 
     [FixedAddressValueType]
-    internal static std.df* ary;
+    internal static std.Ostream* ary;
 
     [FixedAddressValueType]
     internal static _s__RTTIBaseClassDescriptor2 asc;
@@ -961,7 +961,7 @@ internal unsafe partial class Module1
     internal static _s__RTTIClassHierarchyDescriptor asw;
 
     [FixedAddressValueType]
-    internal static std.di* asy;
+    internal static std.Wostream* asy;
 
     [FixedAddressValueType]
     internal static a.v atb;
@@ -982,7 +982,7 @@ internal unsafe partial class Module1
     internal static dt atn;
 
     [FixedAddressValueType]
-    internal static std.di* aus;
+    internal static std.Wostream* aus;
 
     [FixedAddressValueType]
     internal static a.af avp;
@@ -1971,11 +1971,11 @@ internal unsafe partial class Module1
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Cin_func@std@@YAAAV?$basic_istream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.dc* _Cin_func();
+    public static extern std.Istream* _Cin_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Wclog_func@std@@YAAAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.di* _Wclog_func();
+    public static extern std.Wostream* _Wclog_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Id_func@?$codecvt@_WDH@std@@SAAAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -1999,7 +1999,7 @@ internal unsafe partial class Module1
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Wcerr_func@std@@YAAAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.di* _Wcerr_func();
+    public static extern std.Wostream* _Wcerr_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Id_func@?$ctype@G@std@@SAAAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -2007,7 +2007,7 @@ internal unsafe partial class Module1
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Cout_func@std@@YAAAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.df* _Cout_func();
+    public static extern std.Ostream* _Cout_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Id_func@?$ctype@_W@std@@SAAAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -2019,7 +2019,7 @@ internal unsafe partial class Module1
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Clog_func@std@@YAAAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.df* _Clog_func();
+    public static extern std.Ostream* _Clog_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Id_func@?$codecvt@GDH@std@@SAAAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -2027,11 +2027,11 @@ internal unsafe partial class Module1
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Cerr_func@std@@YAAAV?$basic_ostream@DU?$char_traits@D@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.df* _Cerr_func();
+    public static extern std.Ostream* _Cerr_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Wcin_func@std@@YAAAV?$basic_istream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.dd* _Wcin_func();
+    public static extern std.Wistream* _Wcin_func();
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Id_func@?$ctype@D@std@@SAAAVid@locale@2@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -2039,7 +2039,7 @@ internal unsafe partial class Module1
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Wcout_func@std@@YAAAV?$basic_ostream@_WU?$char_traits@_W@std@@@1@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.di* _Wcout_func();
+    public static extern std.Wostream* _Wcout_func();
 
     /// <summary>
     /// Like memcpy_s, but overlap is allowed. A count above p1 returns a nonzero error instead of
@@ -2232,7 +2232,7 @@ internal unsafe partial class Module1
 
     [DllImport("msvcm80.dll", EntryPoint = "?setw@std@@YA?AU?$_Smanip@H@1@H@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern std.gy* setw(std.gy* p0, int p1);
+    public static extern std.Smanip* setw(std.Smanip* p0, int p1);
 
     [DllImport("msvcm80.dll", EntryPoint = "?_Getcvt@@YA?AU_Cvtvec@@XZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]

@@ -95,38 +95,38 @@ namespace std
     internal struct _Undefined_move_tag { }
     internal struct bad_alloc { }
     internal struct bidirectional_iterator_tag { }
-    internal struct cv { }
-    internal struct dc { }
-    internal struct dd { }
-    internal struct df { }
-    internal struct dh { }
-    internal struct di { }
-    internal struct dp { }
+    internal struct String { }
+    internal struct Istream { }
+    internal struct Wistream { }
+    internal struct Ostream { }
+    internal struct StreamBuf { }
+    internal struct Wostream { }
+    internal struct FilePos { }
     internal struct gb { }
     internal struct gd { }
-    internal struct gy { }
+    internal struct Smanip { }
     internal struct ios_base { }
-    internal struct ld
+    internal struct IntSet
     {
         internal struct const_iterator { }
         [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iterator { }
     }
-    internal struct le { }
-    internal struct lf { }
-    internal struct lg { }
-    internal struct lh
+    internal struct IntVectorIterator { }
+    internal struct DoubleVectorConstIterator { }
+    internal struct DoubleVectorIterator { }
+    internal struct ResidentFlowMap
     {
         internal struct const_iterator { }
         internal struct iterator { }
     }
-    internal struct li
+    internal struct VisitorFlowMap
     {
         internal struct const_iterator { }
         internal struct iterator { }
     }
-    internal struct lj { }
-    internal struct lk { }
-    internal struct ll
+    internal struct LiftVectorIterator { }
+    internal struct FloorVectorIterator { }
+    internal struct FloorMap
     {
         internal struct const_iterator { }
         internal struct iterator { }
@@ -157,25 +157,25 @@ namespace std
         internal struct const_iterator { }
         internal struct iterator { }
     }
-    internal struct ls { }
-    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct lt
+    internal struct HumanVectorIterator { }
+    [StructLayout(LayoutKind.Sequential, Size = 12)] internal struct HumanMultimap
     {
         [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct const_iterator { }
         [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct iterator { }
     }
-    internal struct lv { }
-    internal struct lx { }
-    internal struct ly { }
-    internal struct lz { }
+    internal struct IntVectorConstIterator { }
+    internal struct HumanVectorConstIterator { }
+    internal struct IntLess { }
+    internal struct StringLess { }
     internal struct mk { }
     internal struct mn { }
-    internal struct mp { }
-    internal struct mq { }
-    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct mr { }
+    internal struct IntVector { }
+    internal struct HumanDeque { }
+    [StructLayout(LayoutKind.Sequential, Size = 16)] internal struct HumanVector { }
     /// <summary>
     /// vector&lt;Lift&gt;: Lifts are 176 bytes.
     /// </summary>
-    internal struct mt
+    internal struct LiftVector
     {
         internal int _owner;
         internal int _first;
@@ -184,11 +184,11 @@ namespace std
 
         internal int Count => (_last - _first) / 176;
     }
-    internal struct mu { }
+    internal struct LiftVectorConstIterator { }
     /// <summary>
     /// vector&lt;Floor&gt;: Floors are 128 bytes.
     /// </summary>
-    internal struct mv
+    internal struct FloorVector
     {
         internal int _owner;
         internal int _first;
@@ -197,30 +197,30 @@ namespace std
 
         internal int Count => (_last - _first) >> 7;
     }
-    internal struct mw { }
-    internal struct mx { }
-    internal struct my { }
+    internal struct FloorVectorConstIterator { }
+    internal struct FloorPair { }
+    internal struct IntAllocator { }
     internal struct nd { }
-    internal struct nf { }
-    internal struct ni { }
-    internal struct nj { }
-    internal struct nk { }
-    internal struct nm { }
+    internal struct HumanAllocator { }
+    internal struct HumanDequeIterator { }
+    internal struct HumanDequeConstIterator { }
+    internal struct LiftAllocator { }
+    internal struct FloorAllocator { }
     internal struct no { }
     internal struct np { }
     internal struct nq { }
     internal struct nr { }
-    internal struct nu
+    internal struct IntSetTree
     {
         internal struct _Node { }
     }
-    internal struct nz { }
-    internal struct of { }
-    internal struct oo
+    internal struct ResidentFlowMapAllocator { }
+    internal struct VisitorFlowMapAllocator { }
+    internal struct FloorMapTree
     {
         internal struct _Node { }
     }
-    internal struct op { }
+    internal struct FloorMapAllocator { }
     internal struct ow
     {
         internal struct _Node { }
@@ -242,17 +242,17 @@ namespace std
     }
     internal struct pt { }
     internal struct qf { }
-    internal struct qj
+    internal struct ResidentFlowMapTree
     {
         internal struct _Node { }
     }
-    internal struct ql { }
-    internal struct qn
+    internal struct ResidentFlowPairAllocator { }
+    internal struct VisitorFlowMapTree
     {
         internal struct _Node { }
     }
-    internal struct qp { }
-    internal struct qr
+    internal struct VisitorFlowPairAllocator { }
+    internal struct HumanMultimapTree
     {
         internal struct _Node { }
     }
@@ -277,25 +277,25 @@ namespace std
     internal struct rt { }
     internal struct ru { }
     internal struct rv { }
-    internal struct rw { }
+    internal struct ResidentFlowPair { }
     internal struct rx { }
-    internal struct ry { }
+    internal struct VisitorFlowPair { }
     internal struct rz { }
     internal struct sa { }
     internal struct sb { }
     internal struct sc { }
     internal struct sd { }
     internal struct se { }
-    internal struct sf { }
-    internal struct sw { }
-    internal struct th
+    internal struct HumanMultimapAllocator { }
+    internal struct HumanMultimapValue { }
+    internal struct FileBuf
     {
         internal enum _Initfl { _Openfl }
     }
-    internal struct ti { }
-    internal struct tt { }
+    internal struct Codecvt { }
+    internal struct StreamIterator { }
     internal struct tv { }
     internal struct tw { }
     internal struct um { }
-    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct up { }
+    [StructLayout(LayoutKind.Sequential, Size = 8)] internal struct HumanPair { }
 }

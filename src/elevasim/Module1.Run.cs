@@ -41,11 +41,11 @@ namespace elevasim
         internal static bool Step(Building* b)
         {
             int tick = b->_tick;
-            std.lt.iterator first;
-            std.lt.iterator last;
-            MapLtLowerBound(&b->_schedule, &first, &tick);
-            MapLtUpperBound(&b->_schedule, &last, &tick);
-            for (; *(int*)((byte*)&first + 4) != *(int*)((byte*)&last + 4); MapLtIteratorIncrement(&first))
+            std.HumanMultimap.iterator first;
+            std.HumanMultimap.iterator last;
+            HumanMultimapLowerBound(&b->_schedule, &first, &tick);
+            HumanMultimapUpperBound(&b->_schedule, &last, &tick);
+            for (; *(int*)((byte*)&first + 4) != *(int*)((byte*)&last + 4); HumanMultimapIteratorIncrement(&first))
             {
                 HumanEnter((Human*)*(int*)(*(int*)((byte*)&first + 4) + 16), b);
             }
@@ -110,7 +110,7 @@ namespace elevasim
 
         internal static int LiftRiders(Renderer b, int i)
         {
-            return (int)HumanVectorSize((std.mr*)((byte*)BuildingLift(b._building, i) + 24));
+            return (int)HumanVectorSize((std.HumanVector*)((byte*)BuildingLift(b._building, i) + 24));
         }
 
         internal static double FloorLevel(Renderer b, int k)
@@ -126,12 +126,12 @@ namespace elevasim
 
         internal static int FloorArrivedUp(Renderer b, int k)
         {
-            return (int)HumanVectorSize((std.mr*)((byte*)BuildingFloor(b._building, k) + 88));
+            return (int)HumanVectorSize((std.HumanVector*)((byte*)BuildingFloor(b._building, k) + 88));
         }
 
         internal static int FloorArrivedDown(Renderer b, int k)
         {
-            return (int)HumanVectorSize((std.mr*)((byte*)BuildingFloor(b._building, k) + 104));
+            return (int)HumanVectorSize((std.HumanVector*)((byte*)BuildingFloor(b._building, k) + 104));
         }
 
         /// <summary>

@@ -86,13 +86,13 @@ namespace elevasim
     internal struct Building
     {
         [FieldOffset(0)]
-        internal std.mt _elevators;
+        internal std.LiftVector _elevators;
 
         [FieldOffset(16)]
-        internal std.mr _humans;
+        internal std.HumanVector _humans;
 
         [FieldOffset(32)]
-        internal std.lt _schedule;
+        internal std.HumanMultimap _schedule;
 
         [FieldOffset(44)]
         internal DumpType _dump_type;
@@ -101,7 +101,7 @@ namespace elevasim
         internal int _tick;
 
         [FieldOffset(72)]
-        internal std.mv _floors;
+        internal std.FloorVector _floors;
     }
 
     internal unsafe struct Renderer

@@ -6,7 +6,7 @@ using Xunit;
 
 public unsafe class ContainerTests
 {
-    internal static int Node(std.lt.iterator* iterator)
+    internal static int Node(std.HumanMultimap.iterator* iterator)
     {
         return *(int*)((byte*)iterator + 4);
     }
@@ -14,34 +14,34 @@ public unsafe class ContainerTests
     [Fact]
     public void ScheduleReturnsPeopleInTickOrderAndBoundsOneTick()
     {
-        std.lt* schedule = (std.lt*)Module1.@new(12u);
-        Module1.MapLtConstruct(schedule, null, null);
+        std.HumanMultimap* schedule = (std.HumanMultimap*)Module1.@new(12u);
+        Module1.HumanMultimapConstruct(schedule, null, null);
         int[] ticks = { 5, 1, 9, 5, 3, 5, 7 };
         for (int i = 0; i < ticks.Length; i++)
         {
-            std.up pair;
-            std.lt.iterator where;
+            std.HumanPair pair;
+            std.HumanMultimap.iterator where;
             Module1.PairHumanConstruct(&pair, ticks[i], (Human*)(i + 1));
-            Module1.MapLtInsert(schedule, &where, &pair);
+            Module1.HumanMultimapInsert(schedule, &where, &pair);
         }
         int head = *(int*)((byte*)schedule + 4);
-        // LtBegin's iterator is read through int slots, so it lives in native memory.
-        std.lt.iterator* begin = (std.lt.iterator*)Module1.@new(8u);
-        Module1.LtBegin(schedule, begin);
+        // HumanMultimapBegin's iterator is read through int slots, so it lives in native memory.
+        std.HumanMultimap.iterator* begin = (std.HumanMultimap.iterator*)Module1.@new(8u);
+        Module1.HumanMultimapBegin(schedule, begin);
         var order = new List<int>();
-        for (std.lt.iterator it = *begin; Node(&it) != head; Module1.MapLtIteratorIncrement(&it))
+        for (std.HumanMultimap.iterator it = *begin; Node(&it) != head; Module1.HumanMultimapIteratorIncrement(&it))
         {
             order.Add(*(int*)(Node(&it) + 12));
         }
         Assert.Equal(new[] { 1, 3, 5, 5, 5, 7, 9 }, order);
 
         int five = 5;
-        std.lt.iterator lower;
-        std.lt.iterator upper;
-        Module1.MapLtLowerBound(schedule, &lower, &five);
-        Module1.MapLtUpperBound(schedule, &upper, &five);
+        std.HumanMultimap.iterator lower;
+        std.HumanMultimap.iterator upper;
+        Module1.HumanMultimapLowerBound(schedule, &lower, &five);
+        Module1.HumanMultimapUpperBound(schedule, &upper, &five);
         var people = new List<int>();
-        for (; Node(&lower) != Node(&upper); Module1.MapLtIteratorIncrement(&lower))
+        for (; Node(&lower) != Node(&upper); Module1.HumanMultimapIteratorIncrement(&lower))
         {
             people.Add(*(int*)(Node(&lower) + 16));
         }
@@ -49,17 +49,17 @@ public unsafe class ContainerTests
         Assert.Equal(7, *(int*)(Node(&upper) + 12));
 
         int four = 4;
-        Module1.MapLtLowerBound(schedule, &lower, &four);
-        Module1.MapLtUpperBound(schedule, &upper, &four);
+        Module1.HumanMultimapLowerBound(schedule, &lower, &four);
+        Module1.HumanMultimapUpperBound(schedule, &upper, &four);
         Assert.Equal(Node(&lower), Node(&upper));
         int ten = 10;
-        Module1.MapLtLowerBound(schedule, &lower, &ten);
+        Module1.HumanMultimapLowerBound(schedule, &lower, &ten);
         Assert.Equal(head, Node(&lower));
 
-        std.lt.iterator end;
-        Module1.MapLtUpperBound(schedule, &end, &ten);
+        std.HumanMultimap.iterator end;
+        Module1.HumanMultimapUpperBound(schedule, &end, &ten);
         uint distance = 0u;
-        Module1.DistanceLt(*begin, end, &distance);
+        Module1.DistanceHumanMultimap(*begin, end, &distance);
         Assert.Equal(7u, distance);
     }
 
@@ -74,7 +74,7 @@ public unsafe class ContainerTests
             {
                 Human* human = Module1.HumanVectorItem(&building->_humans, i);
                 Module1.HumanEnter(human, building);
-                if (*Module1.IntVectorAt((std.mp*)((byte*)human + 4), 0u) == 0)
+                if (*Module1.IntVectorAt((std.IntVector*)((byte*)human + 4), 0u) == 0)
                 {
                     expected.Add((int)human);
                 }
@@ -88,7 +88,7 @@ public unsafe class ContainerTests
             }
         }
         Lift* lift = Module1.BuildingLift(building, 0);
-        std.mr* riders = (std.mr*)((byte*)lift + 24);
+        std.HumanVector* riders = (std.HumanVector*)((byte*)lift + 24);
         *(int*)((byte*)riders + 8) = *(int*)((byte*)riders + 4);
         *(int*)((byte*)lift + 144) = 100;
         Module1.LiftServeFloor(lift);

@@ -11,7 +11,7 @@ public unsafe class SimulationTests
 
     internal static int Route(Human* human, uint stop)
     {
-        return *Module1.IntVectorAt((std.mp*)((byte*)human + 4), stop);
+        return *Module1.IntVectorAt((std.IntVector*)((byte*)human + 4), stop);
     }
 
     [Fact]
@@ -28,7 +28,7 @@ public unsafe class SimulationTests
         {
             foreach (int pile in new[] { 88, 104 })
             {
-                std.mr* people = (std.mr*)((byte*)Module1.BuildingFloor(building, k) + pile);
+                std.HumanVector* people = (std.HumanVector*)((byte*)Module1.BuildingFloor(building, k) + pile);
                 for (uint i = 0u; i < Module1.HumanVectorSize(people); i++)
                 {
                     Human* human = Module1.HumanVectorItem(people, i);
@@ -111,7 +111,7 @@ public unsafe class SimulationTests
         *(int*)((byte*)lift + 144) = 2;
         Module1.LiftMoveTo(lift, 4);
         Module1.LiftServeFloor(lift);
-        std.mr* riders = (std.mr*)((byte*)lift + 24);
+        std.HumanVector* riders = (std.HumanVector*)((byte*)lift + 24);
         Assert.Equal(2u, Module1.HumanVectorSize(riders));
         Assert.Equal(4, Route(Module1.HumanVectorItem(riders, 1u), 1u));
         Floor* floor = Module1.BuildingFloor(building, 2);
