@@ -208,8 +208,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static int* IntVectorAt(std.IntVector* _Right, uint _Pos)
 	{
-		uint num = (uint)(*(int*)((byte*)_Right + 4));
-		if (num == 0u || _Pos >= (uint)(*(int*)((byte*)_Right + 8) - (int)num >> 2))
+		uint first = (uint)(*(int*)((byte*)_Right + 4));
+		if (first == 0u || _Pos >= (uint)(*(int*)((byte*)_Right + 8) - (int)first >> 2))
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -581,24 +581,24 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void LiftServeFloor(elevasim.Lift* this_)
 	{
-		uint num = (uint)(*(int*)((byte*)this_ + 116));
-		std.FloorVector* ptr = (std.FloorVector*)(*(int*)((byte*)this_ + 72) + 72);
-		uint num2 = (uint)(*(int*)((byte*)ptr + 4));
-		if (num2 == 0u || num >= (uint)(*(int*)((byte*)ptr + 8) - (int)num2 >> 7))
+		uint current = (uint)(*(int*)((byte*)this_ + 116));
+		std.FloorVector* floors = (std.FloorVector*)(*(int*)((byte*)this_ + 72) + 72);
+		uint first = (uint)(*(int*)((byte*)floors + 4));
+		if (first == 0u || current >= (uint)(*(int*)((byte*)floors + 8) - (int)first >> 7))
 		{
 			_invalid_parameter_noinfo();
 		}
-		elevasim.Floor* ptr3 = (elevasim.Floor*)((int)(num * 128u) + *(int*)((byte*)ptr + 4));
+		elevasim.Floor* floor = (elevasim.Floor*)((int)(current * 128u) + *(int*)((byte*)floors + 4));
 		// Direction value 1, or a target at offset 120 at or below the current floor, serves the
 		// queue at floor offset 68. Direction 0, or a target at or above, serves the queue at 48.
 		// When the target equals the current floor, both queues are served in this order.
 		if (*(int*)((byte*)this_ + 64) == 1 || *(int*)((byte*)this_ + 120) <= *(int*)((byte*)this_ + 116))
 		{
-			LiftBoard(this_, (std.HumanDeque*)((byte*)ptr3 + 68));
+			LiftBoard(this_, (std.HumanDeque*)((byte*)floor + 68));
 		}
 		if (*(int*)((byte*)this_ + 64) == 0 || *(int*)((byte*)this_ + 120) >= *(int*)((byte*)this_ + 116))
 		{
-			LiftBoard(this_, (std.HumanDeque*)((byte*)ptr3 + 48));
+			LiftBoard(this_, (std.HumanDeque*)((byte*)floor + 48));
 		}
 	}
 	/// <summary>
@@ -625,13 +625,13 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void LiftHeadTo(elevasim.Lift* this_, int t_floor)
 	{
-		int num = *(int*)((byte*)this_ + 116);
-		if (*(int*)((byte*)this_ + 64) == 1 && t_floor <= num)
+		int current = *(int*)((byte*)this_ + 116);
+		if (*(int*)((byte*)this_ + 64) == 1 && t_floor <= current)
 		{
 			LiftGoDown(this_, t_floor);
 			return;
 		}
-		if (t_floor > num)
+		if (t_floor > current)
 		{
 			LiftGoUp(this_, t_floor);
 			return;
@@ -644,13 +644,13 @@ internal partial class Module1
 	internal unsafe static void LiftMoveTo(elevasim.Lift* this_, int t_floor)
 	{
 		*(int*)((byte*)this_ + 68) = 0;
-		int num = *(int*)((byte*)this_ + 116);
-		if (num > t_floor)
+		int current = *(int*)((byte*)this_ + 116);
+		if (current > t_floor)
 		{
 			LiftGoDown(this_, t_floor);
 			return;
 		}
-		if (num < t_floor)
+		if (current < t_floor)
 		{
 			LiftGoUp(this_, t_floor);
 			return;
@@ -865,17 +865,17 @@ internal partial class Module1
 		}
 		else
 		{
-			uint num = (uint)(*(int*)((byte*)this_ + 4 + 4));
-			int num2;
-			if (num == 0u)
+			uint first = (uint)(*(int*)((byte*)this_ + 4 + 4));
+			int stops;
+			if (first == 0u)
 			{
-				num2 = 0;
+				stops = 0;
 			}
 			else
 			{
-				num2 = (*(int*)((byte*)this_ + 4 + 8) - (int)num >> 2);
+				stops = (*(int*)((byte*)this_ + 4 + 8) - (int)first >> 2);
 			}
-			result = (*(int*)((byte*)this_ + 36) >= num2);
+			result = (*(int*)((byte*)this_ + 36) >= stops);
 		}
 		return result;
 	}
@@ -895,8 +895,8 @@ internal partial class Module1
 	}
 	internal unsafe static elevasim.Human** HumanVectorAt(std.HumanVector* _Right, uint _Pos)
 	{
-		uint num = (uint)(*(int*)((byte*)_Right + 4));
-		if (num == 0u || _Pos >= (uint)(*(int*)((byte*)_Right + 8) - (int)num >> 2))
+		uint first = (uint)(*(int*)((byte*)_Right + 4));
+		if (first == 0u || _Pos >= (uint)(*(int*)((byte*)_Right + 8) - (int)first >> 2))
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -908,10 +908,10 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void HumanVectorPopBack(std.HumanVector* this_)
 	{
-		uint num = (uint)(*(int*)((byte*)this_ + 4));
-		if (num != 0u && (*(int*)((byte*)this_ + 8) - (int)num >> 2) != 0)
+		uint first = (uint)(*(int*)((byte*)this_ + 4));
+		if (first != 0u && (*(int*)((byte*)this_ + 8) - (int)first >> 2) != 0)
 		{
-			*(int*)((byte*)this_ + 8) = *(int*)((byte*)this_ + 8) - (4);
+			*(int*)((byte*)this_ + 8) = *(int*)((byte*)this_ + 8) - 4;
 		}
 	}
 	/// <summary>
@@ -919,8 +919,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static bool HumanVectorEmpty(std.HumanVector* this_)
 	{
-		uint num = (uint)(*(int*)((byte*)this_ + 4));
-		return (num == 0u || *(int*)((byte*)this_ + 8) - (int)num >> 2 == 0) ? true : false;
+		uint first = (uint)(*(int*)((byte*)this_ + 4));
+		return first == 0u || *(int*)((byte*)this_ + 8) - (int)first >> 2 == 0;
 	}
 	/// <summary>
 	/// Writes _Count copies and returns _Ptr plus _Count slots. A count of 0 writes nothing.

@@ -1,6 +1,5 @@
 namespace elevasim
 {
-    using System;
     using System.Drawing;
     using System.Drawing.Imaging;
     using System.Threading;
@@ -30,28 +29,26 @@ namespace elevasim
         {
             if (b._pile_size != 0)
             {
-                double num2 = (((double) ms) / 1000.0) * b._pile_size;
-                num2 += b._next_tick;
-                if (Clock(b) < num2)
+                double target = ms / 1000.0 * b._pile_size + b._next_tick;
+                if (Clock(b) < target)
                 {
                     bool reached = false;
                     // Steps until the clock reaches the target, Step returns false, or _fixed drops
                     // to 0.
                     while (b._fixed != 0)
                     {
-                        bool num1 = Step(b._building);
-                        if (!num1)
+                        if (!Step(b._building))
                         {
                             break;
                         }
-                        if (Clock(b) >= num2)
+                        if (Clock(b) >= target)
                         {
                             reached = true;
                             break;
                         }
                     }
                     // The target was not reached, so a running background run is stopped.
-                    if (!reached && Convert.ToInt32(b._mode) == 1L)
+                    if (!reached && b._mode == 1)
                     {
                         if (b._pile_size == 0)
                         {
@@ -61,7 +58,7 @@ namespace elevasim
                     }
                 }
                 // The target is stored even when stepping stopped short of it.
-                b._next_tick = num2;
+                b._next_tick = target;
             }
         }
 
@@ -72,7 +69,7 @@ namespace elevasim
         internal static bool Start(ref Renderer b)
         {
             b._req_status = 0;
-            if (Convert.ToInt32(b._mode) == 1L)
+            if (b._mode == 1)
             {
                 return false;
             }
@@ -86,7 +83,7 @@ namespace elevasim
 
         internal static void Stop(ref Renderer b)
         {
-            if (Convert.ToInt32(b._mode) == 1L)
+            if (b._mode == 1)
             {
                 if (b._pile_size == 0)
                 {
@@ -192,7 +189,7 @@ namespace elevasim
                 DrawDots(ref b, g, FloorWaiting(b, k), 10, y - 21, 150, 21, dots_align.left);
                 DrawDots(ref b, g, FloorArrivedUp(b, k), shaftsWidth + 160, y - 21, 150, 21, dots_align.left);
                 DrawDots(ref b, g, FloorArrivedDown(b, k), shaftsWidth + 160, y - 21, 150, 21, dots_align.right);
-                g.DrawString(k.ToString(), font, brush4, (float)(frameWidth + 10), (float)(y - 21));
+                g.DrawString(k.ToString(), font, brush4, frameWidth + 10, y - 21);
             }
             pen.Dispose();
             brush.Dispose();
