@@ -155,10 +155,10 @@ namespace elevasim
                 floorCount = b._building->_floors.Count;
             }
             Pen pen = new Pen(Color.Black);
-            SolidBrush brush = new SolidBrush(Color.LightGreen);
-            SolidBrush brush2 = new SolidBrush(Color.LightBlue);
-            SolidBrush brush3 = new SolidBrush(Color.DarkGray);
-            SolidBrush brush4 = new SolidBrush(Color.White);
+            SolidBrush floorBrush = new SolidBrush(Color.LightGreen);
+            SolidBrush carBrush = new SolidBrush(Color.LightBlue);
+            SolidBrush shaftBrush = new SolidBrush(Color.DarkGray);
+            SolidBrush numberBrush = new SolidBrush(Color.White);
             Font font = new Font("Arial", 12f, FontStyle.Bold);
             int shaftsWidth = 0;
             for (int i = 0; i < elevatorCount; i++)
@@ -169,15 +169,15 @@ namespace elevasim
             // Adds 150 px for waiting riders on the left and 150 px for arrivals on the right.
             int frameWidth = shaftsWidth + 300;
             g.DrawRectangle(pen, 10, 10, frameWidth, height);
-            g.FillRectangle(brush, 11, 11, frameWidth - 1, height - 1);
+            g.FillRectangle(floorBrush, 11, 11, frameWidth - 1, height - 1);
             int left = 160;
             for (int j = 0; j < elevatorCount; j++)
             {
                 // A shaft is LiftCapacityOf × 4 + 4 px wide, so LiftCapacityOf = 5 gives 24 px.
                 int width = LiftCapacityOf(b, j) * 4 + 4;
                 int top = height - (int)LiftLevel(b, j) * 7 - 11;
-                g.FillRectangle(brush3, left, 10, width, height);
-                g.FillRectangle(brush2, left, top, width, 21);
+                g.FillRectangle(shaftBrush, left, 10, width, height);
+                g.FillRectangle(carBrush, left, top, width, 21);
                 DrawDots(ref b, g, LiftRiders(b, j), left, top, width, 21, dots_align.grid);
                 left += width;
             }
@@ -189,17 +189,17 @@ namespace elevasim
                 DrawDots(ref b, g, FloorWaiting(b, k), 10, y - 21, 150, 21, dots_align.left);
                 DrawDots(ref b, g, FloorArrivedUp(b, k), shaftsWidth + 160, y - 21, 150, 21, dots_align.left);
                 DrawDots(ref b, g, FloorArrivedDown(b, k), shaftsWidth + 160, y - 21, 150, 21, dots_align.right);
-                g.DrawString(k.ToString(), font, brush4, frameWidth + 10, y - 21);
+                g.DrawString(k.ToString(), font, numberBrush, frameWidth + 10, y - 21);
             }
             pen.Dispose();
-            brush.Dispose();
-            brush2.Dispose();
-            brush3.Dispose();
-            brush4.Dispose();
+            floorBrush.Dispose();
+            carBrush.Dispose();
+            shaftBrush.Dispose();
+            numberBrush.Dispose();
             font.Dispose();
         }
 
-        internal static void Redraw(ref Renderer b, PictureBox c)
+        internal static void Redraw(ref Renderer b, PictureBox picture)
         {
             if (b._fixed != 0)
             {
@@ -209,8 +209,8 @@ namespace elevasim
                 {
                     Draw(ref b, g);
                 }
-                Image old = c.Image;
-                c.Image = image;
+                Image old = picture.Image;
+                picture.Image = image;
                 old?.Dispose();
             }
         }
@@ -220,9 +220,9 @@ namespace elevasim
             new Thread(new ThreadStart(Module1.RunThread)).Start();
         }
 
-        internal static void SetDumpType(ref Building b, DumpType c)
+        internal static void SetDumpType(ref Building b, DumpType dumpType)
         {
-            b._dump_type = c;
+            b._dump_type = dumpType;
         }
     }
 }
