@@ -75,15 +75,15 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void FloorVectorDestroyRange(std.FloorVector* self, Floor* _First, Floor* _Last)
 	{
-		Floor* ptr = _First;
+		Floor* floor = _First;
 		if (_First != _Last)
 		{
 			do
 			{
-				FloorDestruct(ptr);
-				ptr = (Floor*)((int)ptr + 128);
+				FloorDestruct(floor);
+				floor = (Floor*)((int)floor + 128);
 			}
-			while (ptr != _Last);
+			while (floor != _Last);
 		}
 	}
 
@@ -355,8 +355,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int FloorVectorIteratorDistance(std.FloorVectorIterator* self, std.FloorVectorConstIterator* _Right)
 	{
-		uint num = (uint)(*(int*)self);
-		if (num == 0U || (int)num != *(int*)_Right)
+		uint owner = (uint)(*(int*)self);
+		if (owner == 0U || (int)owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -489,8 +489,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int LiftVectorIteratorDistance(std.LiftVectorIterator* self, std.LiftVectorConstIterator* _Right)
 	{
-		uint num = (uint)(*(int*)self);
-		if (num == 0U || (int)num != *(int*)_Right)
+		uint owner = (uint)(*(int*)self);
+		if (owner == 0U || (int)owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -515,8 +515,8 @@ internal partial class Module1
 
 	internal static unsafe int IntVectorIteratorDistance(std.IntVectorIterator* self, std.IntVectorConstIterator* _Right)
 	{
-		uint num = (uint)(*(int*)self);
-		if (num == 0U || (int)num != *(int*)_Right)
+		uint owner = (uint)(*(int*)self);
+		if (owner == 0U || (int)owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -539,8 +539,8 @@ internal partial class Module1
 
 	internal static unsafe int DoubleVectorIteratorDistance(std.DoubleVectorIterator* self, std.DoubleVectorConstIterator* _Right)
 	{
-		uint num = (uint)(*(int*)self);
-		if (num == 0U || (int)num != *(int*)_Right)
+		uint owner = (uint)(*(int*)self);
+		if (owner == 0U || (int)owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -560,8 +560,8 @@ internal partial class Module1
 		bool inRange = false;
 		if (_Pdeque != null)
 		{
-			uint num = (uint)(*(int*)((int)_Pdeque + 12));
-			inRange = num <= _Off && _Off <= (uint)(*(int*)((int)_Pdeque + 16)) + num;
+			uint first = (uint)(*(int*)((int)_Pdeque + 12));
+			inRange = first <= _Off && _Off <= (uint)(*(int*)((int)_Pdeque + 16)) + first;
 		}
 		if (!inRange)
 		{
@@ -579,14 +579,14 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int HumanDequeIteratorDistance(std.HumanDequeIterator* self, std.HumanDequeConstIterator* _Right)
 	{
-		uint num = (uint)(*(int*)((int)self + 4));
-		if (num == 0U || (int)num != *(int*)((int)_Right + 4))
+		uint owner = (uint)(*(int*)((int)self + 4));
+		if (owner == 0U || (int)owner != *(int*)((int)_Right + 4))
 		{
 			_invalid_parameter_noinfo();
 		}
-		uint num2 = (uint)(*(int*)((int)_Right + 8));
-		uint num3 = (uint)(*(int*)((int)self + 8));
-		return (int)((num2 <= num3) ? (num3 - num2) : (num3 - num2));
+		uint rightOff = (uint)(*(int*)((int)_Right + 8));
+		uint off = (uint)(*(int*)((int)self + 8));
+		return (int)(off - rightOff);
 	}
 
 	internal static unsafe std.HumanDequeConstIterator* HumanDequeConstIteratorCreate(std.HumanDequeConstIterator* self, uint _Off, std._Container_base* _Pdeque)
@@ -595,8 +595,8 @@ internal partial class Module1
 		bool inRange = false;
 		if (_Pdeque != null)
 		{
-			uint num = (uint)(*(int*)((int)_Pdeque + 12));
-			inRange = num <= _Off && _Off <= (uint)(*(int*)((int)_Pdeque + 16)) + num;
+			uint first = (uint)(*(int*)((int)_Pdeque + 12));
+			inRange = first <= _Off && _Off <= (uint)(*(int*)((int)_Pdeque + 16)) + first;
 		}
 		if (!inRange)
 		{
@@ -626,8 +626,8 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool ResidentFlowMapConstIteratorEquals(std.ResidentFlowMap.const_iterator* self, std.ResidentFlowMap.const_iterator* _Right)
 	{
-		uint num = (uint)(*(int*)self);
-		if (num == 0U || (int)num != *(int*)_Right)
+		uint owner = (uint)(*(int*)self);
+		if (owner == 0U || (int)owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -637,8 +637,8 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool ResidentFlowMapConstIteratorNotEquals(std.ResidentFlowMap.const_iterator* self, std.ResidentFlowMap.const_iterator* _Right)
 	{
-		uint num = (uint)(*(int*)self);
-		if (num == 0U || (int)num != *(int*)_Right)
+		uint owner = (uint)(*(int*)self);
+		if (owner == 0U || (int)owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -660,8 +660,8 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool VisitorFlowMapConstIteratorEquals(std.VisitorFlowMap.const_iterator* self, std.VisitorFlowMap.const_iterator* _Right)
 	{
-		uint num = (uint)(*(int*)self);
-		if (num == 0U || (int)num != *(int*)_Right)
+		uint owner = (uint)(*(int*)self);
+		if (owner == 0U || (int)owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -671,8 +671,8 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool VisitorFlowMapConstIteratorNotEquals(std.VisitorFlowMap.const_iterator* self, std.VisitorFlowMap.const_iterator* _Right)
 	{
-		uint num = (uint)(*(int*)self);
-		if (num == 0U || (int)num != *(int*)_Right)
+		uint owner = (uint)(*(int*)self);
+		if (owner == 0U || (int)owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -838,19 +838,19 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void IntSetErase(std.IntSet* self, std.IntSetTree._Node* _Rootnode)
 	{
-		std.IntSetTree._Node* ptr = _Rootnode;
+		std.IntSetTree._Node* node = _Rootnode;
 		if (*(sbyte*)((int)_Rootnode + 17) == 0)
 		{
 			do
 			{
-				IntSetErase(self, (std.IntSetTree._Node*)(*(int*)((int)ptr + 8)));
+				IntSetErase(self, (std.IntSetTree._Node*)(*(int*)((int)node + 8)));
 				// The left child must be read before the node is deleted; reading it afterwards
 				// would touch freed memory.
-				ptr = (std.IntSetTree._Node*)(*(int*)ptr);
+				node = (std.IntSetTree._Node*)(*(int*)node);
 				delete((void*)_Rootnode);
-				_Rootnode = ptr;
+				_Rootnode = node;
 			}
-			while (*(sbyte*)((int)ptr + 17) == 0);
+			while (*(sbyte*)((int)node + 17) == 0);
 		}
 	}
 
@@ -888,14 +888,14 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.HumanVectorConstIterator* HumanVectorBegin(std.HumanVector* self, std.HumanVectorConstIterator* result)
 	{
-		Human** ptr = (Human**)(*(int*)((int)self + 4));
+		Human** first = (Human**)(*(int*)((int)self + 4));
 		*(int*)result = 0;
-		if ((uint)((int)ptr) > (uint)(*(int*)((int)self + 8)))
+		if ((uint)((int)first) > (uint)(*(int*)((int)self + 8)))
 		{
 			_invalid_parameter_noinfo();
 		}
 		*(int*)result = (int)self;
-		*(int*)((int)result + 4) = (int)ptr;
+		*(int*)((int)result + 4) = (int)first;
 		return result;
 	}
 
@@ -905,14 +905,14 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe std.HumanVectorConstIterator* HumanVectorEnd(std.HumanVector* self, std.HumanVectorConstIterator* result)
 	{
-		Human** ptr = (Human**)(*(int*)((int)self + 8));
+		Human** last = (Human**)(*(int*)((int)self + 8));
 		*(int*)result = 0;
-		if ((uint)(*(int*)((int)self + 4)) > (uint)((int)ptr))
+		if ((uint)(*(int*)((int)self + 4)) > (uint)((int)last))
 		{
 			_invalid_parameter_noinfo();
 		}
 		*(int*)result = (int)self;
-		*(int*)((int)result + 4) = (int)ptr;
+		*(int*)((int)result + 4) = (int)last;
 		return result;
 	}
 
@@ -947,22 +947,22 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ResidentFlowMapErase(std.ResidentFlowMap* self, std.ResidentFlowMapTree._Node* _Rootnode)
 	{
-		std.ResidentFlowMapTree._Node* ptr = _Rootnode;
+		std.ResidentFlowMapTree._Node* node = _Rootnode;
 		if (*(sbyte*)((int)_Rootnode + 49) == 0)
 		{
-			std.ResidentFlowMap* ptr2 = (std.ResidentFlowMap*)((int)self + 1);
+			std.ResidentFlowMap* allocator = (std.ResidentFlowMap*)((int)self + 1);
 			do
 			{
-				ResidentFlowMapErase(self, (std.ResidentFlowMapTree._Node*)(*(int*)((int)ptr + 8)));
-				ptr = (std.ResidentFlowMapTree._Node*)(*(int*)ptr);
+				ResidentFlowMapErase(self, (std.ResidentFlowMapTree._Node*)(*(int*)((int)node + 8)));
+				node = (std.ResidentFlowMapTree._Node*)(*(int*)node);
 				// ResidentFlowPairAllocatorDestroy does not read its self argument, so the address one byte
 				// into self only has to be a typed pointer. The node is still live at this point, and it must
 				// be, because its value is read.
-				ResidentFlowPairAllocatorDestroy((std.ResidentFlowPairAllocator*)ptr2, _Rootnode);
+				ResidentFlowPairAllocatorDestroy((std.ResidentFlowPairAllocator*)allocator, _Rootnode);
 				delete((void*)_Rootnode);
-				_Rootnode = ptr;
+				_Rootnode = node;
 			}
-			while (*(sbyte*)((int)ptr + 49) == 0);
+			while (*(sbyte*)((int)node + 49) == 0);
 		}
 	}
 
@@ -977,8 +977,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void ResidentFlowPairAllocatorDestroy(std.ResidentFlowPairAllocator* self, std.ResidentFlowMapTree._Node* _Ptr)
 	{
-		std.ResidentFlowPair* ptr = (std.ResidentFlowPair*)((int)_Ptr + 12);
-		ResidentFlow* residentFlow = (ResidentFlow*)((int)ptr + 4);
+		std.ResidentFlowPair* pair = (std.ResidentFlowPair*)((int)_Ptr + 12);
+		ResidentFlow* residentFlow = (ResidentFlow*)((int)pair + 4);
 		FloorNumsDestruct((FloorNums*)((int)residentFlow + 4));
 	}
 
@@ -1008,19 +1008,19 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void VisitorFlowMapErase(std.VisitorFlowMap* self, std.VisitorFlowMapTree._Node* _Rootnode)
 	{
-		std.VisitorFlowMapTree._Node* ptr = _Rootnode;
+		std.VisitorFlowMapTree._Node* node = _Rootnode;
 		if (*(sbyte*)((int)_Rootnode + 53) == 0)
 		{
-			std.VisitorFlowMap* ptr2 = (std.VisitorFlowMap*)((int)self + 1);
+			std.VisitorFlowMap* allocator = (std.VisitorFlowMap*)((int)self + 1);
 			do
 			{
-				VisitorFlowMapErase(self, (std.VisitorFlowMapTree._Node*)(*(int*)((int)ptr + 8)));
-				ptr = (std.VisitorFlowMapTree._Node*)(*(int*)ptr);
-				VisitorFlowPairAllocatorDestroy((std.VisitorFlowPairAllocator*)ptr2, _Rootnode);
+				VisitorFlowMapErase(self, (std.VisitorFlowMapTree._Node*)(*(int*)((int)node + 8)));
+				node = (std.VisitorFlowMapTree._Node*)(*(int*)node);
+				VisitorFlowPairAllocatorDestroy((std.VisitorFlowPairAllocator*)allocator, _Rootnode);
 				delete((void*)_Rootnode);
-				_Rootnode = ptr;
+				_Rootnode = node;
 			}
-			while (*(sbyte*)((int)ptr + 53) == 0);
+			while (*(sbyte*)((int)node + 53) == 0);
 		}
 	}
 
@@ -1035,8 +1035,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void VisitorFlowPairAllocatorDestroy(std.VisitorFlowPairAllocator* self, std.VisitorFlowMapTree._Node* _Ptr)
 	{
-		std.VisitorFlowPair* ptr = (std.VisitorFlowPair*)((int)_Ptr + 12);
-		VisitorFlow* visitorFlow = (VisitorFlow*)((int)ptr + 4);
+		std.VisitorFlowPair* pair = (std.VisitorFlowPair*)((int)_Ptr + 12);
+		VisitorFlow* visitorFlow = (VisitorFlow*)((int)pair + 4);
 		TravelDestruct((Travel*)((int)visitorFlow + 4));
 	}
 
@@ -1146,8 +1146,8 @@ internal partial class Module1
 
 	internal static unsafe int FloorVectorConstIteratorDistance(std.FloorVectorConstIterator* self, std.FloorVectorConstIterator* _Right)
 	{
-		uint num = (uint)(*(int*)self);
-		if (num == 0U || (int)num != *(int*)_Right)
+		uint owner = (uint)(*(int*)self);
+		if (owner == 0U || (int)owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -1206,8 +1206,8 @@ internal partial class Module1
 
 	internal static unsafe int DoubleVectorConstIteratorDistance(std.DoubleVectorConstIterator* self, std.DoubleVectorConstIterator* _Right)
 	{
-		uint num = (uint)(*(int*)self);
-		if (num == 0U || (int)num != *(int*)_Right)
+		uint owner = (uint)(*(int*)self);
+		if (owner == 0U || (int)owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -1216,8 +1216,8 @@ internal partial class Module1
 
 	internal static unsafe int IntVectorConstIteratorDistance(std.IntVectorConstIterator* self, std.IntVectorConstIterator* _Right)
 	{
-		uint num = (uint)(*(int*)self);
-		if (num == 0U || (int)num != *(int*)_Right)
+		uint owner = (uint)(*(int*)self);
+		if (owner == 0U || (int)owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}

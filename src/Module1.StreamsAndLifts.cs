@@ -38,22 +38,22 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void FileBufInit(std.FileBuf* this_, _iobuf* _File, std.FileBuf._Initfl _Which)
 	{
-		int num = (_Which == std.FileBuf._Initfl._Openfl) ? 1 : 0;
-		*(sbyte*)((byte*)this_ + 72) = (sbyte)num;
+		int open = (_Which == std.FileBuf._Initfl._Openfl) ? 1 : 0;
+		*(sbyte*)((byte*)this_ + 72) = (sbyte)open;
 		*(sbyte*)((byte*)this_ + 65) = 0;
 		StreamBufInit((std.StreamBuf*)this_);
 		if (_File != null)
 		{
 			// The get and put slot pairs (16/20, 32/36, 48/52) both point at fields inside the
 			// _iobuf itself, so reading and writing share the C stream's own buffer positions.
-			sbyte** ptr = (sbyte**)((byte*)_File + 8);
-			*(int*)((byte*)this_ + 16) = (int)ptr;
-			*(int*)((byte*)this_ + 20) = (int)ptr;
+			sbyte** bufferBase = (sbyte**)((byte*)_File + 8);
+			*(int*)((byte*)this_ + 16) = (int)bufferBase;
+			*(int*)((byte*)this_ + 20) = (int)bufferBase;
 			*(int*)((byte*)this_ + 32) = (int)_File;
 			*(int*)((byte*)this_ + 36) = (int)_File;
-			_iobuf* ptr2 = (_iobuf*)((byte*)_File + 4);
-			*(int*)((byte*)this_ + 48) = (int)ptr2;
-			*(int*)((byte*)this_ + 52) = (int)ptr2;
+			_iobuf* bufferCount = (_iobuf*)((byte*)_File + 4);
+			*(int*)((byte*)this_ + 48) = (int)bufferCount;
+			*(int*)((byte*)this_ + 52) = (int)bufferCount;
 		}
 		*(int*)((byte*)this_ + 76) = (int)_File;
 		*(int*)((byte*)this_ + 68) = fileBufInitialState;
@@ -104,15 +104,15 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static int CodecvtLength(std.Codecvt* this_, int* _State, sbyte* _First1, sbyte* _Last1, uint _Count)
 	{
-		uint num = (uint)((byte*)_Last1 - (byte*)_First1);
+		uint span = (uint)((byte*)_Last1 - (byte*)_First1);
 		uint result;
-		if (_Count < num)
+		if (_Count < span)
 		{
 			result = _Count;
 		}
 		else
 		{
-			result = num;
+			result = span;
 		}
 		return (int)result;
 	}
@@ -141,23 +141,22 @@ internal partial class Module1
 	{
 		if (_Ppf != null && *(int*)_Ppf == 0)
 		{
-			std.Codecvt* ptr = (std.Codecvt*)@new(8u);
+			std.Codecvt* memory = (std.Codecvt*)@new(8u);
 			bool constructed = false;
-			std.Codecvt* ptr2;
+			std.Codecvt* created;
 			try
 			{
-				std.Codecvt* obj = ptr;
-				ptr2 = ((obj != null) ? CodecvtConstruct(obj, 0u) : null);
+				created = memory != null ? CodecvtConstruct(memory, 0u) : null;
 				constructed = true;
 			}
 			finally
 			{
 				if (!constructed)
 				{
-					delete((void*)ptr);
+					delete((void*)memory);
 				}
 			}
-			*(int*)_Ppf = (int)ptr2;
+			*(int*)_Ppf = (int)created;
 		}
 		return 2u;
 	}
@@ -282,8 +281,8 @@ internal partial class Module1
 	{
 		*(int*)this_ = 0;
 		*(int*)((byte*)this_ + 4) = (int)_Sb;
-		int num = (_Sb == null) ? 1 : 0;
-		*(sbyte*)((byte*)this_ + 8) = (sbyte)num;
+		int atEnd = (_Sb == null) ? 1 : 0;
+		*(sbyte*)((byte*)this_ + 8) = (sbyte)atEnd;
 		return this_;
 	}
 	internal unsafe static std.tw* ConstructEmptyTw(std.tw* this_)
@@ -371,8 +370,8 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static std.StreamIterator* StreamIteratorIncrement(std.StreamIterator* this_)
 	{
-		uint num = (uint)(*(int*)((byte*)this_ + 4));
-		if (num != 0u && -1 != StreamBufBumpc(num))
+		uint streambuf = (uint)(*(int*)((byte*)this_ + 4));
+		if (streambuf != 0u && -1 != StreamBufBumpc(streambuf))
 		{
 			*(sbyte*)((byte*)this_ + 8) = 0;
 		}
@@ -393,8 +392,8 @@ internal partial class Module1
 	}
 	internal unsafe static void StreamIteratorAdvance(std.StreamIterator* this_)
 	{
-		uint num = (uint)(*(int*)((byte*)this_ + 4));
-		if (num != 0u && -1 != StreamBufBumpc(num))
+		uint streambuf = (uint)(*(int*)((byte*)this_ + 4));
+		if (streambuf != 0u && -1 != StreamBufBumpc(streambuf))
 		{
 			*(sbyte*)((byte*)this_ + 8) = 0;
 		}
@@ -411,14 +410,14 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static sbyte StreamIteratorPeek(std.StreamIterator* this_)
 	{
-		uint num = (uint)(*(int*)((byte*)this_ + 4));
+		uint streambuf = (uint)(*(int*)((byte*)this_ + 4));
 		bool gotChar = false;
-		if (num != 0u)
+		if (streambuf != 0u)
 		{
-			int num2 = StreamBufGetc(num);
-			if (-1 != num2)
+			int c = StreamBufGetc(streambuf);
+			if (-1 != c)
 			{
-				*(sbyte*)((byte*)this_ + 9) = (sbyte)num2;
+				*(sbyte*)((byte*)this_ + 9) = (sbyte)c;
 				gotChar = true;
 			}
 		}
@@ -445,23 +444,22 @@ internal partial class Module1
 	{
 		if (_Ppf != null && *(int*)_Ppf == 0)
 		{
-			std.tv* ptr = (std.tv*)@new(16u);
+			std.tv* memory = (std.tv*)@new(16u);
 			bool constructed = false;
-			std.tv* ptr2;
+			std.tv* created;
 			try
 			{
-				std.tv* obj = ptr;
-				ptr2 = ((obj != null) ? FacetTvConstruct(obj, 0u) : null);
+				created = memory != null ? FacetTvConstruct(memory, 0u) : null;
 				constructed = true;
 			}
 			finally
 			{
 				if (!constructed)
 				{
-					delete((void*)ptr);
+					delete((void*)memory);
 				}
 			}
-			*(int*)_Ppf = (int)ptr2;
+			*(int*)_Ppf = (int)created;
 		}
 		return 4u;
 	}
@@ -479,9 +477,9 @@ internal partial class Module1
 		{
 			StreamIteratorPeek(_Right);
 		}
-		uint num = (uint)(*(int*)((byte*)this_ + 4));
+		uint streambuf = (uint)(*(int*)((byte*)this_ + 4));
 		bool result;
-		if (num == 0u && *(int*)((byte*)_Right + 4) == 0 || (num != 0u && *(int*)((byte*)_Right + 4) != 0))
+		if (streambuf == 0u && *(int*)((byte*)_Right + 4) == 0 || (streambuf != 0u && *(int*)((byte*)_Right + 4) != 0))
 		{
 			result = true;
 		}
@@ -710,12 +708,12 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static std.HumanMultimap* HumanMultimapConstruct(std.HumanMultimap* this_, std.IntLess* _Parg, std.HumanMultimapAllocator* _Al)
 	{
-		std.HumanMultimapTree._Node* ptr = HumanMultimapNewNode(this_);
-		*(int*)((byte*)this_ + 4) = (int)ptr;
-		*(sbyte*)((byte*)ptr + 21) = 1;
-		*(int*)((byte*)ptr + 4) = (int)ptr;
-		*(int*)ptr = (int)ptr;
-		*(int*)((byte*)ptr + 8) = (int)ptr;
+		std.HumanMultimapTree._Node* head = HumanMultimapNewNode(this_);
+		*(int*)((byte*)this_ + 4) = (int)head;
+		*(sbyte*)((byte*)head + 21) = 1;
+		*(int*)((byte*)head + 4) = (int)head;
+		*(int*)head = (int)head;
+		*(int*)((byte*)head + 8) = (int)head;
 		*(int*)((byte*)this_ + 8) = 0;
 		return this_;
 	}
@@ -927,17 +925,17 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static elevasim.Human** HumanFillN(std.HumanVector* _Al, elevasim.Human** _Ptr, uint _Count, elevasim.Human** _Val)
 	{
-		elevasim.Human** ptr = _Ptr;
-		uint num = _Count;
+		elevasim.Human** dest = _Ptr;
+		uint remaining = _Count;
 		if (0u < _Count)
 		{
 			do
 			{
-				*(int*)ptr = *(int*)_Val;
-				num -= 1u;
-				ptr += 1;
+				*(int*)dest = *(int*)_Val;
+				remaining -= 1u;
+				dest += 1;
 			}
-			while (num > 0U);
+			while (remaining > 0U);
 		}
 		return (elevasim.Human**)((byte*)_Ptr + _Count * 4u);
 	}
@@ -963,17 +961,17 @@ internal partial class Module1
 	}
 	internal unsafe static void HumanFillNChecked(elevasim.Human** _First, uint _Count, elevasim.Human** _Val, std.HumanAllocator* _Al)
 	{
-		elevasim.Human** ptr = _First;
-		uint num = _Count;
+		elevasim.Human** dest = _First;
+		uint remaining = _Count;
 		if (0u < _Count)
 		{
 			do
 			{
-				*(int*)ptr = *(int*)_Val;
-				num -= 1u;
-				ptr += 1;
+				*(int*)dest = *(int*)_Val;
+				remaining -= 1u;
+				dest += 1;
 			}
-			while (num > 0U);
+			while (remaining > 0U);
 		}
 	}
 	/// <summary>
@@ -982,20 +980,20 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static elevasim.Human** HumanCopyForward(std.HumanVector* _Al, elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Ptr)
 	{
-		uint num = (uint)((byte*)_Last - (byte*)_First) >> 2;
-		int num2 = (int)num * 4;
-		elevasim.Human** ptr = (elevasim.Human**)((byte*)_Ptr + num2);
-		if (num > 0u)
+		uint count = (uint)((byte*)_Last - (byte*)_First) >> 2;
+		int bytes = (int)count * 4;
+		elevasim.Human** end = (elevasim.Human**)((byte*)_Ptr + bytes);
+		if (count > 0u)
 		{
-			memmove_s((void*)_Ptr, (uint)num2, (void*)_First, (uint)num2);
+			memmove_s((void*)_Ptr, (uint)bytes, (void*)_First, (uint)bytes);
 		}
-		return ptr;
+		return end;
 	}
 	internal unsafe static void HumanFillRange(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Val)
 	{
-		for (elevasim.Human** ptr = _First; ptr != _Last; ptr += 1)
+		for (elevasim.Human** dest = _First; dest != _Last; dest += 1)
 		{
-			*(int*)ptr = *(int*)_Val;
+			*(int*)dest = *(int*)_Val;
 		}
 	}
 	/// <summary>
@@ -1004,14 +1002,14 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static elevasim.Human** HumanCopyBackward(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Dest)
 	{
-		int num = (int)((byte*)_Last - (byte*)_First) >> 2;
-		int num2 = num * 4;
-		elevasim.Human** ptr = (elevasim.Human**)((byte*)_Dest - num2);
-		if (num > 0)
+		int count = (int)((byte*)_Last - (byte*)_First) >> 2;
+		int bytes = count * 4;
+		elevasim.Human** start = (elevasim.Human**)((byte*)_Dest - bytes);
+		if (count > 0)
 		{
-			memmove_s((void*)ptr, (uint)num2, (void*)_First, (uint)num2);
+			memmove_s((void*)start, (uint)bytes, (void*)_First, (uint)bytes);
 		}
-		return ptr;
+		return start;
 	}
 	internal unsafe static void ResetFlagA4()
 	{
@@ -1023,35 +1021,35 @@ internal partial class Module1
 	}
 	internal unsafe static void HumanFillNTagged(elevasim.Human** _First, uint _Count, elevasim.Human** _Val, std.HumanAllocator* _Al, std._Scalar_ptr_iterator_tag _PtrCat, std._Range_checked_iterator_tag _RangeCheck)
 	{
-		elevasim.Human** ptr = _First;
-		uint num = _Count;
+		elevasim.Human** dest = _First;
+		uint remaining = _Count;
 		if (0u < _Count)
 		{
 			do
 			{
-				*(int*)ptr = *(int*)_Val;
-				num -= 1u;
-				ptr += 1;
+				*(int*)dest = *(int*)_Val;
+				remaining -= 1u;
+				dest += 1;
 			}
-			while (num > 0U);
+			while (remaining > 0U);
 		}
 	}
 	internal unsafe static elevasim.Human** HumanUninitializedCopy(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Dest, std.HumanAllocator* _Al)
 	{
-		uint num = (uint)((byte*)_Last - (byte*)_First) >> 2;
-		int num2 = (int)num * 4;
-		elevasim.Human** ptr = (elevasim.Human**)((byte*)_Dest + num2);
-		if (num > 0u)
+		uint count = (uint)((byte*)_Last - (byte*)_First) >> 2;
+		int bytes = (int)count * 4;
+		elevasim.Human** end = (elevasim.Human**)((byte*)_Dest + bytes);
+		if (count > 0u)
 		{
-			memmove_s((void*)_Dest, (uint)num2, (void*)_First, (uint)num2);
+			memmove_s((void*)_Dest, (uint)bytes, (void*)_First, (uint)bytes);
 		}
-		return ptr;
+		return end;
 	}
 	internal unsafe static void HumanFillRangeB(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Val)
 	{
-		for (elevasim.Human** ptr = _First; ptr != _Last; ptr += 1)
+		for (elevasim.Human** dest = _First; dest != _Last; dest += 1)
 		{
-			*(int*)ptr = *(int*)_Val;
+			*(int*)dest = *(int*)_Val;
 		}
 	}
 	internal unsafe static std._Undefined_move_tag MoveCategory(elevasim.Human*** _Dest)
@@ -1060,51 +1058,51 @@ internal partial class Module1
 	}
 	internal unsafe static elevasim.Human** HumanCopyBackwardTagged(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Dest, std.random_access_iterator_tag _First_dest_cat, std._Undefined_move_tag _MoveCat, std._Range_checked_iterator_tag _RangeCheck)
 	{
-		int num = (int)((byte*)_Last - (byte*)_First) >> 2;
-		int num2 = num * 4;
-		elevasim.Human** ptr = (elevasim.Human**)((byte*)_Dest - num2);
-		if (num > 0)
+		int count = (int)((byte*)_Last - (byte*)_First) >> 2;
+		int bytes = count * 4;
+		elevasim.Human** start = (elevasim.Human**)((byte*)_Dest - bytes);
+		if (count > 0)
 		{
-			memmove_s((void*)ptr, (uint)num2, (void*)_First, (uint)num2);
+			memmove_s((void*)start, (uint)bytes, (void*)_First, (uint)bytes);
 		}
-		return ptr;
+		return start;
 	}
 	internal unsafe static void HumanFillNPlain(elevasim.Human** _First, uint _Count, elevasim.Human** _Val)
 	{
-		elevasim.Human** ptr = _First;
-		uint num = _Count;
+		elevasim.Human** dest = _First;
+		uint remaining = _Count;
 		if (0u < _Count)
 		{
 			do
 			{
-				*(int*)ptr = *(int*)_Val;
-				num -= 1u;
-				ptr += 1;
+				*(int*)dest = *(int*)_Val;
+				remaining -= 1u;
+				dest += 1;
 			}
-			while (num > 0U);
+			while (remaining > 0U);
 		}
 	}
 	internal unsafe static elevasim.Human** HumanUninitializedMove(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Dest, std.HumanAllocator* _Al, std._Undefined_move_tag _MoveCat, std._Range_checked_iterator_tag _RangeCheck)
 	{
-		uint num = (uint)((byte*)_Last - (byte*)_First) >> 2;
-		int num2 = (int)num * 4;
-		elevasim.Human** ptr = (elevasim.Human**)((byte*)_Dest + num2);
-		if (num > 0u)
+		uint count = (uint)((byte*)_Last - (byte*)_First) >> 2;
+		int bytes = (int)count * 4;
+		elevasim.Human** end = (elevasim.Human**)((byte*)_Dest + bytes);
+		if (count > 0u)
 		{
-			memmove_s((void*)_Dest, (uint)num2, (void*)_First, (uint)num2);
+			memmove_s((void*)_Dest, (uint)bytes, (void*)_First, (uint)bytes);
 		}
-		return ptr;
+		return end;
 	}
 	internal unsafe static elevasim.Human** HumanCopyBackwardScalar(elevasim.Human** _First, elevasim.Human** _Last, elevasim.Human** _Dest, std.random_access_iterator_tag _DestCat, std._Scalar_ptr_iterator_tag _PtrCat, std._Range_checked_iterator_tag _RangeCheck)
 	{
-		int num = (int)((byte*)_Last - (byte*)_First) >> 2;
-		int num2 = num * 4;
-		elevasim.Human** ptr = (elevasim.Human**)((byte*)_Dest - num2);
-		if (num > 0)
+		int count = (int)((byte*)_Last - (byte*)_First) >> 2;
+		int bytes = count * 4;
+		elevasim.Human** start = (elevasim.Human**)((byte*)_Dest - bytes);
+		if (count > 0)
 		{
-			memmove_s((void*)ptr, (uint)num2, (void*)_First, (uint)num2);
+			memmove_s((void*)start, (uint)bytes, (void*)_First, (uint)bytes);
 		}
-		return ptr;
+		return start;
 	}
 	internal unsafe static std.random_access_iterator_tag* IteratorCategoryHuman(std.random_access_iterator_tag* this_, elevasim.Human*** _Iter)
 	{
@@ -1112,17 +1110,17 @@ internal partial class Module1
 	}
 	internal unsafe static void HumanFillNRandomAccess(elevasim.Human** _First, uint _Count, elevasim.Human** _Val, std.random_access_iterator_tag _IterCat, std._Range_checked_iterator_tag _RangeCheck)
 	{
-		elevasim.Human** ptr = _First;
-		uint num = _Count;
+		elevasim.Human** dest = _First;
+		uint remaining = _Count;
 		if (0u < _Count)
 		{
 			do
 			{
-				*(int*)ptr = *(int*)_Val;
-				num -= 1u;
-				ptr += 1;
+				*(int*)dest = *(int*)_Val;
+				remaining -= 1u;
+				dest += 1;
 			}
-			while (num > 0U);
+			while (remaining > 0U);
 		}
 	}
 }
