@@ -355,8 +355,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int FloorVectorIteratorDistance(std.FloorVectorIterator* self, std.FloorVectorConstIterator* _Right)
 	{
-		uint owner = (uint)(*(int*)self);
-		if (owner == 0U || (int)owner != *(int*)_Right)
+		int owner = *(int*)self;
+		if (owner == 0 || owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -489,8 +489,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int LiftVectorIteratorDistance(std.LiftVectorIterator* self, std.LiftVectorConstIterator* _Right)
 	{
-		uint owner = (uint)(*(int*)self);
-		if (owner == 0U || (int)owner != *(int*)_Right)
+		int owner = *(int*)self;
+		if (owner == 0 || owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -515,8 +515,8 @@ internal partial class Module1
 
 	internal static unsafe int IntVectorIteratorDistance(std.IntVectorIterator* self, std.IntVectorConstIterator* _Right)
 	{
-		uint owner = (uint)(*(int*)self);
-		if (owner == 0U || (int)owner != *(int*)_Right)
+		int owner = *(int*)self;
+		if (owner == 0 || owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -539,8 +539,8 @@ internal partial class Module1
 
 	internal static unsafe int DoubleVectorIteratorDistance(std.DoubleVectorIterator* self, std.DoubleVectorConstIterator* _Right)
 	{
-		uint owner = (uint)(*(int*)self);
-		if (owner == 0U || (int)owner != *(int*)_Right)
+		int owner = *(int*)self;
+		if (owner == 0 || owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -579,8 +579,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe int HumanDequeIteratorDistance(std.HumanDequeIterator* self, std.HumanDequeConstIterator* _Right)
 	{
-		uint owner = (uint)(*(int*)((int)self + 4));
-		if (owner == 0U || (int)owner != *(int*)((int)_Right + 4))
+		int owner = *(int*)((int)self + 4);
+		if (owner == 0 || owner != *(int*)((int)_Right + 4))
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -626,8 +626,8 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool ResidentFlowMapConstIteratorEquals(std.ResidentFlowMap.const_iterator* self, std.ResidentFlowMap.const_iterator* _Right)
 	{
-		uint owner = (uint)(*(int*)self);
-		if (owner == 0U || (int)owner != *(int*)_Right)
+		int owner = *(int*)self;
+		if (owner == 0 || owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -637,8 +637,8 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool ResidentFlowMapConstIteratorNotEquals(std.ResidentFlowMap.const_iterator* self, std.ResidentFlowMap.const_iterator* _Right)
 	{
-		uint owner = (uint)(*(int*)self);
-		if (owner == 0U || (int)owner != *(int*)_Right)
+		int owner = *(int*)self;
+		if (owner == 0 || owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -660,8 +660,8 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool VisitorFlowMapConstIteratorEquals(std.VisitorFlowMap.const_iterator* self, std.VisitorFlowMap.const_iterator* _Right)
 	{
-		uint owner = (uint)(*(int*)self);
-		if (owner == 0U || (int)owner != *(int*)_Right)
+		int owner = *(int*)self;
+		if (owner == 0 || owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -671,8 +671,8 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool VisitorFlowMapConstIteratorNotEquals(std.VisitorFlowMap.const_iterator* self, std.VisitorFlowMap.const_iterator* _Right)
 	{
-		uint owner = (uint)(*(int*)self);
-		if (owner == 0U || (int)owner != *(int*)_Right)
+		int owner = *(int*)self;
+		if (owner == 0 || owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -1146,8 +1146,8 @@ internal partial class Module1
 
 	internal static unsafe int FloorVectorConstIteratorDistance(std.FloorVectorConstIterator* self, std.FloorVectorConstIterator* _Right)
 	{
-		uint owner = (uint)(*(int*)self);
-		if (owner == 0U || (int)owner != *(int*)_Right)
+		int owner = *(int*)self;
+		if (owner == 0 || owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -1206,8 +1206,8 @@ internal partial class Module1
 
 	internal static unsafe int DoubleVectorConstIteratorDistance(std.DoubleVectorConstIterator* self, std.DoubleVectorConstIterator* _Right)
 	{
-		uint owner = (uint)(*(int*)self);
-		if (owner == 0U || (int)owner != *(int*)_Right)
+		int owner = *(int*)self;
+		if (owner == 0 || owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -1216,8 +1216,8 @@ internal partial class Module1
 
 	internal static unsafe int IntVectorConstIteratorDistance(std.IntVectorConstIterator* self, std.IntVectorConstIterator* _Right)
 	{
-		uint owner = (uint)(*(int*)self);
-		if (owner == 0U || (int)owner != *(int*)_Right)
+		int owner = *(int*)self;
+		if (owner == 0 || owner != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}

@@ -945,7 +945,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static int IteratorDifferenceHumanVectorIterator(std.HumanVectorIterator* this_, std.HumanVectorConstIterator* _Right)
 	{
-		if ((uint)(*(int*)this_) == 0u || (int)(uint)(*(int*)this_) != *(int*)_Right)
+		if (*(int*)this_ == 0 || *(int*)this_ != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
@@ -953,7 +953,7 @@ internal partial class Module1
 	}
 	internal unsafe static int IteratorDifferenceHumanVectorConstIterator(std.HumanVectorConstIterator* this_, std.HumanVectorConstIterator* _Right)
 	{
-		if ((uint)(*(int*)this_) == 0u || (int)(uint)(*(int*)this_) != *(int*)_Right)
+		if (*(int*)this_ == 0 || *(int*)this_ != *(int*)_Right)
 		{
 			_invalid_parameter_noinfo();
 		}
